@@ -1,0 +1,21 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Data.SqlClient;
+using System.Web.UI.WebControls;
+
+
+public partial class Paginas_Administracion_Gabinetes_AdminGabinetes : System.Web.UI.Page
+{
+    /// <summary>
+    /// The grid binds itself through SqlDataSource1, so no load-time code is needed to fill it.
+    /// </summary>
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        
+    }
+}
