@@ -1,6 +1,5 @@
 namespace ASP
 {
-    using Administracion;
     using System.Web;
     using System.Web.Security;
     using System.Web.SessionState;

@@ -363,6 +363,7 @@ namespace ASP {
             @__ctrl.SelectCommand = "SELECT [IdGabinete], [IdPuerta], [IdTipoOperacion], [IdEstadoOperacion], [Descripc" +
                 "ion], [FechaHora], [MensajeAlerta], [IdUsuario] FROM [Operacion]";
             @__ctrl.ConnectionString = global::System.Convert.ToString(global::System.Web.Compilation.ConnectionStringsExpressionBuilder.GetConnectionString("CadenaPruebaDiseno"), global::System.Globalization.CultureInfo.CurrentCulture);
+            @__ctrl.ProviderName = global::System.Convert.ToString(global::System.Web.Compilation.ConnectionStringsExpressionBuilder.GetConnectionStringProviderName("CadenaPruebaDiseno"), global::System.Globalization.CultureInfo.CurrentCulture);
             return @__ctrl;
         }
         

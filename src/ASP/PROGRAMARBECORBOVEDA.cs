@@ -577,6 +577,7 @@ return @__ctrl;
 // The connection string is looked up by name in the configuration's connectionStrings section at
 // build time of each row. The name must match the entry used by the page-level data source.
 @__ctrl.ConnectionString = global::System.Convert.ToString(global::System.Web.Compilation.ConnectionStringsExpressionBuilder.GetConnectionString("CadenaPruebaDiseno"), global::System.Globalization.CultureInfo.CurrentCulture);
+@__ctrl.ProviderName = global::System.Convert.ToString(global::System.Web.Compilation.ConnectionStringsExpressionBuilder.GetConnectionStringProviderName("CadenaPruebaDiseno"), global::System.Globalization.CultureInfo.CurrentCulture);
 
 #line default
 #line hidden
@@ -906,6 +907,7 @@ this.SqlDataSource1 = @__ctrl;
 #line 228 "..\paginas\administracion\gabinetes\EditarGruposGab.aspx"
 // Connection string named CadenaPruebaDiseno, the same entry used by the per-row cabinet list.
 @__ctrl.ConnectionString = global::System.Convert.ToString(global::System.Web.Compilation.ConnectionStringsExpressionBuilder.GetConnectionString("CadenaPruebaDiseno"), global::System.Globalization.CultureInfo.CurrentCulture);
+@__ctrl.ProviderName = global::System.Convert.ToString(global::System.Web.Compilation.ConnectionStringsExpressionBuilder.GetConnectionStringProviderName("CadenaPruebaDiseno"), global::System.Globalization.CultureInfo.CurrentCulture);
 
 #line default
 #line hidden
@@ -1181,155 +1183,6 @@ return -1618433972;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override void ProcessRequest(System.Web.HttpContext context) {
             base.ProcessRequest(context);
-        }
-    }
-}
-
-/// <summary>
-/// Code-behind for the cabinet creation page. It holds four forms: cabinet, device, door and lock.
-/// Each form has its own create button and notice element. The device, door and lock sections each
-/// have a summary grid with a data source.
-/// </summary>
-public class Paginas_Administracion_Gabinetes_AdminCrearGabinetes : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
-{
-    protected System.Web.UI.WebControls.Label lblNombreGabinete;
-    /// <summary>
-    /// Fields filled when the page's control tree is built. Each name has to match a control ID in
-    /// the markup.
-    /// </summary>
-    protected System.Web.UI.WebControls.TextBox txtNombreGabinete;
-    /// <summary>
-    /// Required-field validators block the post on empty input for the fields they cover.
-    /// Description, zone, coordinates, address and return time have none, so those may be empty.
-    /// </summary>
-    protected System.Web.UI.WebControls.RequiredFieldValidator validartxtNombreGabinete;
-    protected System.Web.UI.WebControls.Label lblDescrGabinete;
-    protected System.Web.UI.WebControls.Label lblZonaGabinete;
-    protected System.Web.UI.WebControls.DropDownList ddwnZonaGabinete;
-    protected System.Web.UI.WebControls.Label lblLatitudGabinete;
-    protected System.Web.UI.WebControls.TextBox txtLatitudGabinete;
-    protected System.Web.UI.WebControls.Label lblLongitudGabinete;
-    protected System.Web.UI.WebControls.TextBox txtLongitudGabinete;
-    protected System.Web.UI.WebControls.Label lblDireccionGabinete;
-    protected System.Web.UI.WebControls.TextBox txtDireccionGabinete;
-    protected System.Web.UI.WebControls.Label lblAperturaSMS;
-    protected System.Web.UI.WebControls.RadioButton rdbtnAptSi;
-    protected System.Web.UI.WebControls.RadioButton rdbtnAptNo;
-    protected System.Web.UI.WebControls.Label lblUsuarioAsocGab;
-    protected System.Web.UI.WebControls.Label lblUsuarioEnvioSMS;
-    protected System.Web.UI.WebControls.CheckBox ckbxSMS;
-    protected System.Web.UI.WebControls.Label lblUsuarioEnvioEmail;
-    protected System.Web.UI.WebControls.CheckBox ckbxEmail;
-    protected System.Web.UI.WebControls.Button btnCrearGabinete;
-    protected System.Web.UI.HtmlControls.HtmlGenericControl GabOK;
-    protected System.Web.UI.HtmlControls.HtmlGenericControl GabineteCreadoAviso;
-    protected System.Web.UI.WebControls.GridView grdTotalDispositivos;
-    protected System.Web.UI.HtmlControls.HtmlGenericControl DispOK;
-    protected System.Web.UI.HtmlControls.HtmlGenericControl TotalRegDisp;
-    /// <summary>
-    /// The three data sources feed the device, door and lock grids in that order.
-    /// </summary>
-    protected System.Web.UI.WebControls.SqlDataSource SqlDataSource1;
-    protected System.Web.UI.WebControls.Label lblIdentificadorDisp;
-    protected System.Web.UI.WebControls.TextBox txtIdentificadorDisp;
-    protected System.Web.UI.WebControls.RequiredFieldValidator validartxtIdentificadorDisp;
-    protected System.Web.UI.WebControls.Label lblDescrDisp;
-    protected System.Web.UI.WebControls.Label lblTipoProtDisp;
-    protected System.Web.UI.WebControls.DropDownList ddwnTipoProtDisp;
-    protected System.Web.UI.WebControls.Label lblIPDisp;
-    protected System.Web.UI.WebControls.TextBox txtIPDisp;
-    protected System.Web.UI.WebControls.RequiredFieldValidator validartxtIPDisp;
-    protected System.Web.UI.WebControls.Label lblMaskDisp;
-    protected System.Web.UI.WebControls.TextBox txtMaskDisp;
-    protected System.Web.UI.WebControls.RequiredFieldValidator validartxtMaskDisp;
-    protected System.Web.UI.WebControls.Label lblPuertoSalidaDisp;
-    protected System.Web.UI.WebControls.TextBox txtPuertoSalidaDisp;
-    protected System.Web.UI.WebControls.RequiredFieldValidator validartxtPuertoSalidaDisp;
-    protected System.Web.UI.WebControls.Label lblPuertoEscuchaDisp;
-    protected System.Web.UI.WebControls.TextBox txtPuertoEscuchaDisp;
-    protected System.Web.UI.WebControls.RequiredFieldValidator validartxtPuertoEscuchaDisp;
-    protected System.Web.UI.WebControls.Label lblAperturaDisp;
-    protected System.Web.UI.WebControls.TextBox txtAperturaDisp;
-    protected System.Web.UI.WebControls.RequiredFieldValidator validartxtAperturaDisp;
-    protected System.Web.UI.WebControls.Label lblLecturaDisp;
-    protected System.Web.UI.WebControls.TextBox txtLecturaDisp;
-    protected System.Web.UI.WebControls.RequiredFieldValidator validartxtLecturaDisp;
-    protected System.Web.UI.WebControls.Button btnCrearDisp;
-    protected System.Web.UI.HtmlControls.HtmlGenericControl DispCreadoAviso;
-    protected System.Web.UI.WebControls.GridView grdTotalPuertas;
-    protected System.Web.UI.HtmlControls.HtmlGenericControl PuertaOK;
-    protected System.Web.UI.HtmlControls.HtmlGenericControl TotalRegPuertas;
-    protected System.Web.UI.WebControls.SqlDataSource SqlDataSource2;
-    protected System.Web.UI.WebControls.Label lblNombrePuerta;
-    protected System.Web.UI.WebControls.TextBox txtNombrePuerta;
-    protected System.Web.UI.WebControls.RequiredFieldValidator validartxtNombrePuerta;
-    protected System.Web.UI.WebControls.Label lblNumeroPuerta;
-    protected System.Web.UI.WebControls.TextBox txtNumeroPuerta;
-    protected System.Web.UI.WebControls.RequiredFieldValidator validartxtNumeroPuerta;
-    protected System.Web.UI.WebControls.Label lblDescrPuerta;
-    protected System.Web.UI.WebControls.Label lblDisAsocPuerta;
-    protected System.Web.UI.WebControls.DropDownList ddwnDisAsocPuerta;
-    protected System.Web.UI.WebControls.Label lblPuertaAperturaSMS;
-    protected System.Web.UI.WebControls.RadioButton rdbtnAptPuertaSi;
-    protected System.Web.UI.WebControls.RadioButton rdbtnAptPuertaNo;
-    protected System.Web.UI.WebControls.Label lblEstadoPuerta;
-    protected System.Web.UI.WebControls.RadioButton rdbtnEstadoSi;
-    protected System.Web.UI.WebControls.RadioButton rdbtnEstadoNo;
-    protected System.Web.UI.WebControls.Button btnCrearPuerta;
-    protected System.Web.UI.HtmlControls.HtmlGenericControl PuertaCreadaAviso;
-    protected System.Web.UI.WebControls.GridView grdTotalCerraduras;
-    protected System.Web.UI.HtmlControls.HtmlGenericControl CerraduraOK;
-    protected System.Web.UI.HtmlControls.HtmlGenericControl TotalRegCerraduras;
-    protected System.Web.UI.WebControls.SqlDataSource SqlDataSource3;
-    protected System.Web.UI.WebControls.Label lblNombreCerradura;
-    protected System.Web.UI.WebControls.TextBox txtNombreCerradura;
-    protected System.Web.UI.WebControls.RequiredFieldValidator validartxtNombreCerradura;
-    protected System.Web.UI.WebControls.Label lblPuertoDisponible;
-    protected System.Web.UI.WebControls.TextBox txtPuertoDisponible;
-    protected System.Web.UI.WebControls.RequiredFieldValidator validartxtPuertoDisponible;
-    protected System.Web.UI.WebControls.Label lblCodigoInfrarrojo;
-    protected System.Web.UI.WebControls.TextBox txtCodigoInfrarrojo;
-    protected System.Web.UI.WebControls.RequiredFieldValidator validartxtCodigoInfrarrojo;
-    protected System.Web.UI.WebControls.Label lblTiempoRetorno;
-    protected System.Web.UI.WebControls.TextBox txtTiempoRetorno;
-    protected System.Web.UI.WebControls.Label lblDispAsociadoCerradura;
-    protected System.Web.UI.WebControls.DropDownList ddwnDispAsociadoCerradura;
-    protected System.Web.UI.WebControls.Label lblPuertaAsoc;
-    protected System.Web.UI.WebControls.DropDownList ddwnPuertaAsoc;
-    protected System.Web.UI.WebControls.Label lblCerraduraActiva;
-    protected System.Web.UI.WebControls.RadioButton rdbtnCerrSi;
-    protected System.Web.UI.WebControls.RadioButton rdbtnCerrNo;
-    protected System.Web.UI.WebControls.Button btnCrearCerradura;
-    protected System.Web.UI.HtmlControls.HtmlGenericControl Span1;
-    protected System.Web.UI.HtmlControls.HtmlGenericControl CerraduraCreadaAviso;
-    protected System.Web.UI.HtmlControls.HtmlForm formCrearGabinetes;
-
-    /// <summary>
-    /// Page_Load does nothing yet. Validators and declarative data sources still run on every
-    /// request.
-    /// </summary>
-    protected void Page_Load(object sender, System.EventArgs e)
-    {
-    }
-
-    /// <summary>
-    /// These properties hide the Page members of the same name and return the same context values.
-    /// </summary>
-    protected System.Web.Profile.DefaultProfile Profile
-    {
-        get
-        {
-            // This cast assumes the default profile provider type. A custom profile class
-            // configured in Web.config makes the cast throw.
-            return (System.Web.Profile.DefaultProfile)this.Context.Profile;
-        }
-    }
-
-    protected System.Web.HttpApplication ApplicationInstance
-    {
-        get
-        {
-            return this.Context.ApplicationInstance;
         }
     }
 }

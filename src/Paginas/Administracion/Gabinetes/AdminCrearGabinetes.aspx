@@ -94,7 +94,7 @@
         </div>
             
     
-    <asp:SqlDataSource ID="SqlDataSource1" runat="server" ConnectionString="<%$ ConnectionStrings:CadenaPruebaDiseno %>" SelectCommand="SELECT [IdGabinete], [IdTipoProtocolo], [Identificador], [NumeroAperturas], [DireccionIP], [Mascara], [PuertoEscucha], [PuertoSalida], [Descripcion], [IntervaloLectura] FROM [Dispositivo]"></asp:SqlDataSource>
+    <asp:SqlDataSource ID="SqlDataSource1" runat="server" ConnectionString="<%$ ConnectionStrings:CadenaPruebaDiseno %>" ProviderName="<%$ ConnectionStrings:CadenaPruebaDiseno.ProviderName %>" SelectCommand="SELECT [IdGabinete], [IdTipoProtocolo], [Identificador], [NumeroAperturas], [DireccionIP], [Mascara], [PuertoEscucha], [PuertoSalida], [Descripcion], [IntervaloLectura] FROM [Dispositivo]"></asp:SqlDataSource>
         <table>
         <tr><td>
             <asp:Label ID="lblIdentificadorDisp" runat="server" Text="Identificador" CssClass="alineado1"></asp:Label>
@@ -181,7 +181,7 @@
         </div>
         
         
-        <asp:SqlDataSource ID="SqlDataSource2" runat="server" ConnectionString="<%$ ConnectionStrings:CadenaPruebaDiseno %>" SelectCommand="SELECT [IdGabinete], [Numero], [Descripcion], [CambioEstadoAut], [SePermiteAperturaSMS] FROM [Puerta]"></asp:SqlDataSource>
+        <asp:SqlDataSource ID="SqlDataSource2" runat="server" ConnectionString="<%$ ConnectionStrings:CadenaPruebaDiseno %>" ProviderName="<%$ ConnectionStrings:CadenaPruebaDiseno.ProviderName %>" SelectCommand="SELECT [IdGabinete], [Numero], [Descripcion], [CambioEstadoAut], [SePermiteAperturaSMS] FROM [Puerta]"></asp:SqlDataSource>
         <table>
         <tr><td>
             <asp:Label ID="lblNombrePuerta" runat="server" Text="Nombre de la Puerta" CssClass="alineado1"></asp:Label>
@@ -252,7 +252,7 @@
     </div>
             
     
-    <asp:SqlDataSource ID="SqlDataSource3" runat="server" ConnectionString="<%$ ConnectionStrings:CadenaPruebaDiseno %>" SelectCommand="SELECT [IdDispositivo], [CodInfrarrojo], [IdPuerta], [NumPuertoDispositivo], [TiempoRetorno], [EsActiva], [Descripcion] FROM [Cerradura]"></asp:SqlDataSource>
+    <asp:SqlDataSource ID="SqlDataSource3" runat="server" ConnectionString="<%$ ConnectionStrings:CadenaPruebaDiseno %>" ProviderName="<%$ ConnectionStrings:CadenaPruebaDiseno.ProviderName %>" SelectCommand="SELECT [IdDispositivo], [CodInfrarrojo], [IdPuerta], [NumPuertoDispositivo], [TiempoRetorno], [EsActiva], [Descripcion] FROM [Cerradura]"></asp:SqlDataSource>
         <table>
         <tr><td>
             <asp:Label ID="lblNombreCerradura" runat="server" Text="Nombre" CssClass="alineado1"></asp:Label>

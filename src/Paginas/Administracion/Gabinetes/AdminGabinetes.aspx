@@ -50,7 +50,7 @@
                             DataValueField="Nombre">
                         </asp:DropDownList>
                         <asp:SqlDataSource ID="SqlDataSource3" runat="server" 
-                            ConnectionString="<%$ ConnectionStrings:CadenaPruebaDiseno %>" 
+                            ConnectionString="<%$ ConnectionStrings:CadenaPruebaDiseno %>" ProviderName="<%$ ConnectionStrings:CadenaPruebaDiseno.ProviderName %>" 
                             SelectCommand="SELECT [Nombre] FROM [Gabinete]"></asp:SqlDataSource>
                     </ItemTemplate>
                 </asp:TemplateField>
@@ -62,7 +62,7 @@
                             DataValueField="IdGrupo">
                         </asp:DropDownList>
                         <asp:SqlDataSource ID="SqlDataSource2" runat="server" 
-                            ConnectionString="<%$ ConnectionStrings:CadenaPruebaDiseno %>" 
+                            ConnectionString="<%$ ConnectionStrings:CadenaPruebaDiseno %>" ProviderName="<%$ ConnectionStrings:CadenaPruebaDiseno.ProviderName %>" 
                             SelectCommand="SELECT [IdGrupo], [IdGabinete] FROM [GrupoGabinete]"></asp:SqlDataSource>
                     
                     </ItemTemplate>
@@ -72,7 +72,7 @@
                             DataValueField="IdGrupo">
                         </asp:DropDownList>
                         <asp:SqlDataSource ID="SqlDataSource2" runat="server" 
-                            ConnectionString="<%$ ConnectionStrings:CadenaPruebaDiseno %>" 
+                            ConnectionString="<%$ ConnectionStrings:CadenaPruebaDiseno %>" ProviderName="<%$ ConnectionStrings:CadenaPruebaDiseno.ProviderName %>" 
                             SelectCommand="SELECT [IdGrupo], [IdGabinete] FROM [GrupoGabinete]"></asp:SqlDataSource>
                     </ItemTemplate>
                 </asp:TemplateField>
@@ -82,7 +82,7 @@
                             DataSourceID="SqlDataSource4" DataTextField="Id" DataValueField="Id">
                         </asp:DropDownList>
                         <asp:SqlDataSource ID="SqlDataSource4" runat="server" 
-                            ConnectionString="<%$ ConnectionStrings:CadenaPruebaDiseno %>" 
+                            ConnectionString="<%$ ConnectionStrings:CadenaPruebaDiseno %>" ProviderName="<%$ ConnectionStrings:CadenaPruebaDiseno.ProviderName %>" 
                             SelectCommand="SELECT [Id] FROM [Puerta]"></asp:SqlDataSource>
                     </ItemTemplate>
                 </asp:TemplateField>
@@ -120,7 +120,7 @@
         
         
         <asp:SqlDataSource ID="SqlDataSource1" runat="server" 
-            ConnectionString="<%$ ConnectionStrings:CadenaPruebaDiseno %>" 
+            ConnectionString="<%$ ConnectionStrings:CadenaPruebaDiseno %>" ProviderName="<%$ ConnectionStrings:CadenaPruebaDiseno.ProviderName %>" 
             SelectCommand="SELECT [Nombre], [IdZona], [Latitud], [Longitud], [Direccion], [Descripcion] FROM [Gabinete]">
         </asp:SqlDataSource>
     </div>

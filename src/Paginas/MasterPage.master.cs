@@ -30,6 +30,7 @@ namespace welralin22Cproyect.Paginas
             // Clear removes every session value, not only Username, but keeps the same session
             // alive.
             Session.Clear();
+            Response.Redirect("~/Login.aspx");
         }
 
         protected void btnCancel_Click(object sender, EventArgs e)

@@ -1,0 +1,156 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using System.Threading;
+using Xunit;
+
+namespace Gabinetes.Tests
+{
+    /// <summary>
+    /// Arranca el sitio con start.sh sobre una copia de src/ con una base nueva hecha del esquema,
+    /// en 127.0.0.1:8181, y lo detiene al final de la corrida.
+    /// </summary>
+    public class Sitio : IDisposable
+    {
+        public const string Raiz = "http://127.0.0.1:8181/";
+        public const string Gabinetes = Raiz + "Paginas/Administracion/Gabinetes/";
+        readonly Process proceso;
+        readonly string carpeta;
+        public string Base => Path.Combine(carpeta, "App_Data", "Gabinetes.db");
+
+        public Sitio()
+        {
+            var repo = AppContext.BaseDirectory;
+            while (!File.Exists(Path.Combine(repo, "start.sh")))
+                repo = Path.GetDirectoryName(repo);
+            carpeta = Path.Combine(Path.GetTempPath(), "gabinetes-prueba-" + Guid.NewGuid().ToString("N"));
+            Ejecutar("cp", "-r", Path.Combine(repo, "src"), carpeta);
+            File.Delete(Base);
+            proceso = Process.Start(new ProcessStartInfo("bash") { ArgumentList = { Path.Combine(repo, "start.sh"), "8181", carpeta }, RedirectStandardOutput = true, RedirectStandardError = true });
+            proceso.OutputDataReceived += (s, e) => { };
+            proceso.ErrorDataReceived += (s, e) => { };
+            proceso.BeginOutputReadLine();
+            proceso.BeginErrorReadLine();
+            using var cliente = new HttpClient { Timeout = TimeSpan.FromSeconds(60) };
+            for (var limite = DateTime.Now.AddMinutes(3); ; Thread.Sleep(500))
+            {
+                try
+                {
+                    if (cliente.GetAsync(Raiz + "Login.aspx").Result.StatusCode == HttpStatusCode.OK)
+                        break;
+                }
+                catch (AggregateException) { }
+                if (DateTime.Now > limite || proceso.HasExited)
+                    throw new InvalidOperationException("El sitio no arranco");
+            }
+        }
+
+        static string Ejecutar(string programa, params string[] argumentos)
+        {
+            var info = new ProcessStartInfo(programa) { RedirectStandardOutput = true, RedirectStandardError = true };
+            foreach (var a in argumentos) info.ArgumentList.Add(a);
+            using var p = Process.Start(info);
+            var salida = p.StandardOutput.ReadToEnd();
+            var error = p.StandardError.ReadToEnd();
+            p.WaitForExit();
+            if (p.ExitCode != 0) throw new InvalidOperationException(programa + ": " + error);
+            return salida.Trim();
+        }
+
+        /// <summary>Ejecuta SQL directo en la base del sitio y devuelve las filas, columnas separadas por '|'.</summary>
+        public string Sql(string sql) => Ejecutar("sqlite3", Base, sql);
+
+        /// <summary>Vacia todas las tablas, para que cada prueba parta de una base vacia.</summary>
+        public void Vaciar() => Sql("DELETE FROM Gabinete; DELETE FROM GrupoGabinete; DELETE FROM Dispositivo; DELETE FROM Puerta; DELETE FROM Cerradura; DELETE FROM Operacion;");
+
+        /// <summary>Un navegador con su propia sesion, ya dentro del sitio como "ana".</summary>
+        public Navegador Entrar(string usuario = "ana")
+        {
+            var n = new Navegador();
+            var login = n.Get(Raiz + "Login.aspx");
+            n.Post(login, "btnEntrar", new Dictionary<string, string> { ["txtUsuario"] = usuario });
+            return n;
+        }
+
+        public void Dispose()
+        {
+            Ejecutar("kill", "-TERM", proceso.Id.ToString());
+            proceso.WaitForExit();
+            Directory.Delete(carpeta, true);
+        }
+    }
+
+    [CollectionDefinition("Sitio")]
+    public class ColeccionSitio : ICollectionFixture<Sitio> { }
+
+    public class Pagina
+    {
+        public string Url;
+        public string Html;
+        public HttpStatusCode Estado;
+
+        /// <summary>Los campos ocultos de la pagina (los ultimos de cada nombre, los del formulario de contenido).</summary>
+        public Dictionary<string, string> Ocultos()
+        {
+            var campos = new Dictionary<string, string>();
+            foreach (Match m in Regex.Matches(Html, "<input type=\"hidden\" name=\"([^\"]+)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                campos[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            return campos;
+        }
+
+        /// <summary>Las celdas de texto de la tabla con ese id, fila por fila.</summary>
+        public List<string[]> Filas(string grid)
+        {
+            var tabla = Regex.Match(Html, "<table[^>]*id=\"[^\"]*" + grid + "\"[^>]*>(.*?)</table>", RegexOptions.Singleline);
+            if (!tabla.Success) return new List<string[]>();
+            return Regex.Matches(tabla.Groups[1].Value, "<tr>(.*?)</tr>", RegexOptions.Singleline).Cast<Match>().Skip(1)
+                .Select(f => Regex.Matches(f.Groups[1].Value, "<td>([^<]*)</td>").Select(c => WebUtility.HtmlDecode(c.Groups[1].Value)).ToArray())
+                .ToList();
+        }
+
+        public bool Contiene(string texto) => Html.Contains(texto);
+    }
+
+    /// <summary>Un cliente HTTP con cookies que hace GET y devuelve los formularios como un navegador.</summary>
+    public class Navegador
+    {
+        readonly HttpClient cliente = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }) { Timeout = TimeSpan.FromSeconds(60) };
+
+        public Pagina Get(string url) => Leer(url, cliente.GetAsync(url).Result);
+
+        /// <summary>Envia el formulario de la pagina con sus campos ocultos, los campos dados y el boton.</summary>
+        public Pagina Post(Pagina pagina, string boton, Dictionary<string, string> campos = null, string url = null)
+        {
+            var datos = pagina.Ocultos();
+            if (boton != null) datos[boton] = "x";
+            foreach (var c in campos ?? new Dictionary<string, string>()) datos[c.Key] = c.Value;
+            var accion = Regex.Matches(pagina.Html, "<form method=\"post\" action=\"([^\"]*)\"").Last().Groups[1].Value;
+            return Enviar(url ?? new Uri(new Uri(pagina.Url), WebUtility.HtmlDecode(accion)).ToString(), datos);
+        }
+
+        /// <summary>Envia un comando de grilla (Edit$0, Page$2...) por __EVENTTARGET y __EVENTARGUMENT.</summary>
+        public Pagina Comando(Pagina pagina, string grid, string argumento, Dictionary<string, string> campos = null)
+        {
+            var datos = pagina.Ocultos();
+            datos["__EVENTTARGET"] = grid;
+            datos["__EVENTARGUMENT"] = argumento;
+            foreach (var c in campos ?? new Dictionary<string, string>()) datos[c.Key] = c.Value;
+            return Enviar(pagina.Url, datos);
+        }
+
+        Pagina Enviar(string url, IEnumerable<KeyValuePair<string, string>> datos) =>
+            Leer(url, cliente.PostAsync(url, new FormUrlEncodedContent(datos)).Result);
+
+        static Pagina Leer(string url, HttpResponseMessage r) => new Pagina
+        {
+            Url = r.RequestMessage.RequestUri.ToString(),
+            Html = r.Content.ReadAsStringAsync().Result,
+            Estado = r.StatusCode
+        };
+    }
+}
