@@ -94,14 +94,39 @@ namespace Gabinetes.Tests
         public string Html;
         public HttpStatusCode Estado;
 
-        /// <summary>Los campos ocultos de la pagina (los ultimos de cada nombre, los del formulario de contenido).</summary>
-        public Dictionary<string, string> Ocultos()
+        /// <summary>
+        /// Los campos que un navegador envia con el ultimo formulario de la pagina (el de contenido):
+        /// ocultos, textos, casillas y radios marcados, la opcion elegida de cada lista y los textarea.
+        /// </summary>
+        public Dictionary<string, string> Campos()
         {
             var campos = new Dictionary<string, string>();
-            foreach (Match m in Regex.Matches(Html, "<input type=\"hidden\" name=\"([^\"]+)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
-                campos[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            var form = Regex.Matches(Html, "<form .*?</form>", RegexOptions.Singleline).Last().Value;
+            foreach (Match m in Regex.Matches(form, "<input[^>]*>"))
+            {
+                var a = Atributos(m.Value);
+                var tipo = a.GetValueOrDefault("type", "text");
+                if (!a.ContainsKey("name") || a.ContainsKey("disabled") || tipo == "submit" ||
+                    ((tipo == "checkbox" || tipo == "radio") && !a.ContainsKey("checked")))
+                    continue;
+                campos[a["name"]] = a.GetValueOrDefault("value", tipo == "checkbox" ? "on" : "");
+            }
+            foreach (Match m in Regex.Matches(form, "<textarea([^>]*)>(.*?)</textarea>", RegexOptions.Singleline))
+                if (Atributos(m.Groups[1].Value).TryGetValue("name", out var nombre))
+                    campos[nombre] = WebUtility.HtmlDecode(m.Groups[2].Value.TrimStart('\r', '\n'));
+            foreach (Match m in Regex.Matches(form, "<select([^>]*)>(.*?)</select>", RegexOptions.Singleline))
+            {
+                var lista = Atributos(m.Groups[1].Value);
+                var opciones = Regex.Matches(m.Groups[2].Value, "<option[^>]*>").Select(o => Atributos(o.Value)).ToList();
+                var elegida = opciones.FirstOrDefault(o => o.ContainsKey("selected")) ?? (lista.ContainsKey("multiple") ? null : opciones.FirstOrDefault());
+                if (elegida != null) campos[lista["name"]] = elegida["value"];
+            }
             return campos;
         }
+
+        static Dictionary<string, string> Atributos(string etiqueta) =>
+            Regex.Matches(etiqueta, "([\\w:-]+)=\"([^\"]*)\"").GroupBy(m => m.Groups[1].Value)
+                .ToDictionary(g => g.Key, g => WebUtility.HtmlDecode(g.First().Groups[2].Value));
 
         /// <summary>Las celdas de texto de la tabla con ese id, fila por fila.</summary>
         public List<string[]> Filas(string grid)
@@ -126,7 +151,7 @@ namespace Gabinetes.Tests
         /// <summary>Envia el formulario de la pagina con sus campos ocultos, los campos dados y el boton.</summary>
         public Pagina Post(Pagina pagina, string boton, Dictionary<string, string> campos = null, string url = null)
         {
-            var datos = pagina.Ocultos();
+            var datos = pagina.Campos();
             if (boton != null) datos[boton] = "x";
             foreach (var c in campos ?? new Dictionary<string, string>()) datos[c.Key] = c.Value;
             var accion = Regex.Matches(pagina.Html, "<form method=\"post\" action=\"([^\"]*)\"").Last().Groups[1].Value;
@@ -136,7 +161,7 @@ namespace Gabinetes.Tests
         /// <summary>Envia un comando de grilla (Edit$0, Page$2...) por __EVENTTARGET y __EVENTARGUMENT.</summary>
         public Pagina Comando(Pagina pagina, string grid, string argumento, Dictionary<string, string> campos = null)
         {
-            var datos = pagina.Ocultos();
+            var datos = pagina.Campos();
             datos["__EVENTTARGET"] = grid;
             datos["__EVENTARGUMENT"] = argumento;
             foreach (var c in campos ?? new Dictionary<string, string>()) datos[c.Key] = c.Value;

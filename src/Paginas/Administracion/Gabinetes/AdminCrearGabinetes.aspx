@@ -1,4 +1,6 @@
-<%@ Page Title="OBRORIO - Crear Gabinetes" Language="C#" MasterPageFile="~/Paginas/MasterPage.master" AutoEventWireup="true" CodeBehind="AdminCrearGabinetes.aspx.cs" Inherits="Paginas_Administracion_Gabinetes_AdminCrearGabinetes" %>
+<%@ Page Title="OBRORIO - Crear Gabinetes" Language="C#" MasterPageFile="~/Paginas/MasterPage.master" AutoEventWireup="true" EnableEventValidation="false" CodeBehind="AdminCrearGabinetes.aspx.cs" Inherits="Paginas_Administracion_Gabinetes_AdminCrearGabinetes" %>
+<%-- Sin validacion de eventos: bajo Mono un grupo de radios sin marcar (que el navegador no envia)
+     la hace fallar en cada envio de esta pagina. --%>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolder1" Runat="Server">
     
@@ -11,12 +13,12 @@
     <tr><td>
         <asp:Label ID="lblNombreGabinete" runat="server" Text="Nombre del Gabinete" CssClass="alineado1"></asp:Label>
         <asp:TextBox ID="txtNombreGabinete" runat="server" CssClass="alineadoCrearGab"></asp:TextBox>
-        <asp:RequiredFieldValidator ID="validartxtNombreGabinete" runat="server" ControlToValidate="txtNombreGabinete" CssClass="alineadoCrearGab" ErrorMessage="* Campo Obligatorio" ForeColor="#0099FF"></asp:RequiredFieldValidator> 
+        <asp:RequiredFieldValidator ID="validartxtNombreGabinete" runat="server" ValidationGroup="Gabinete" ControlToValidate="txtNombreGabinete" CssClass="alineadoCrearGab" ErrorMessage="* Campo Obligatorio" ForeColor="#0099FF"></asp:RequiredFieldValidator> 
     </td></tr>
     
     <tr><td>
         <asp:Label ID="lblDescrGabinete" runat="server" Text="Descripción" CssClass="alineado1"></asp:Label>
-        <textarea id="txtDescrGabinete" cols="20" rows="2" class="alineadoCrearGab"></textarea>
+        <textarea id="txtDescrGabinete" runat="server" cols="20" rows="2" class="alineadoCrearGab"></textarea>
     </td></tr>
     
     <tr><td>
@@ -62,9 +64,9 @@
     
     
     <tr><td>
-    <asp:Button ID="btnCrearGabinete" runat="server" Text="Crear" />
+    <asp:Button ID="btnCrearGabinete" runat="server" Text="Crear" ValidationGroup="Gabinete" OnClick="btnCrearGabinete_Click" />
     
-    <div id="GabineteCreadoAviso" runat="server" visible="true">
+    <div id="GabineteCreadoAviso" runat="server" visible="false">
     <span id="GabOK" runat="server" class="alineado2">  
     <img src="../../../App_Themes/Obrorio/Imagenes/iconOK.png" /> Gabinete creado correctamente</span>
     </div>
@@ -99,12 +101,12 @@
         <tr><td>
             <asp:Label ID="lblIdentificadorDisp" runat="server" Text="Identificador" CssClass="alineado1"></asp:Label>
             <asp:TextBox ID="txtIdentificadorDisp" runat="server" CssClass="alineadoVent"></asp:TextBox>
-            <asp:RequiredFieldValidator ID="validartxtIdentificadorDisp" runat="server" ControlToValidate="txtIdentificadorDisp" CssClass="alineadoVent" ErrorMessage="* Campo Obligatorio" ForeColor="#0099FF"></asp:RequiredFieldValidator> 
+            <asp:RequiredFieldValidator ID="validartxtIdentificadorDisp" runat="server" ValidationGroup="Dispositivo" ControlToValidate="txtIdentificadorDisp" CssClass="alineadoVent" ErrorMessage="* Campo Obligatorio" ForeColor="#0099FF"></asp:RequiredFieldValidator> 
         </td></tr>
         
         <tr><td>
             <asp:Label ID="lblDescrDisp" runat="server" Text="Descripción" CssClass="alineado1"></asp:Label>
-            <textarea id="txtDescrDisp" cols="20" rows="2" class="alineadoVent"></textarea>
+            <textarea id="txtDescrDisp" runat="server" cols="20" rows="2" class="alineadoVent"></textarea>
         </td></tr>
                
         <tr><td>
@@ -120,43 +122,43 @@
         <tr><td>
             <asp:Label ID="lblIPDisp" runat="server" Text="Dirección IP" CssClass="alineado1"></asp:Label>
             <asp:TextBox ID="txtIPDisp" runat="server" CssClass="alineadoVent"></asp:TextBox>
-            <asp:RequiredFieldValidator ID="validartxtIPDisp" runat="server" ControlToValidate="txtIPDisp" CssClass="alineadoVent" ErrorMessage="* Campo Obligatorio" ForeColor="#0099FF"></asp:RequiredFieldValidator> 
+            <asp:RequiredFieldValidator ID="validartxtIPDisp" runat="server" ValidationGroup="Dispositivo" ControlToValidate="txtIPDisp" CssClass="alineadoVent" ErrorMessage="* Campo Obligatorio" ForeColor="#0099FF"></asp:RequiredFieldValidator> 
         </td></tr>
         
         <tr><td>
             <asp:Label ID="lblMaskDisp" runat="server" Text="Máscara" CssClass="alineado1"></asp:Label>
             <asp:TextBox ID="txtMaskDisp" runat="server" CssClass="alineadoVent"></asp:TextBox>
-            <asp:RequiredFieldValidator ID="validartxtMaskDisp" runat="server" ControlToValidate="txtMaskDisp" CssClass="alineadoVent" ErrorMessage="* Campo Obligatorio" ForeColor="#0099FF"></asp:RequiredFieldValidator> 
+            <asp:RequiredFieldValidator ID="validartxtMaskDisp" runat="server" ValidationGroup="Dispositivo" ControlToValidate="txtMaskDisp" CssClass="alineadoVent" ErrorMessage="* Campo Obligatorio" ForeColor="#0099FF"></asp:RequiredFieldValidator> 
         </td></tr>
         
         <tr><td>
             <asp:Label ID="lblPuertoSalidaDisp" runat="server" Text="Puerto de salida" CssClass="alineado1"></asp:Label>
             <asp:TextBox ID="txtPuertoSalidaDisp" runat="server" CssClass="alineadoVent"></asp:TextBox>
-            <asp:RequiredFieldValidator ID="validartxtPuertoSalidaDisp" runat="server" ControlToValidate="txtPuertoSalidaDisp" CssClass="alineadoVent" ErrorMessage="* Campo Obligatorio" ForeColor="#0099FF"></asp:RequiredFieldValidator> 
+            <asp:RequiredFieldValidator ID="validartxtPuertoSalidaDisp" runat="server" ValidationGroup="Dispositivo" ControlToValidate="txtPuertoSalidaDisp" CssClass="alineadoVent" ErrorMessage="* Campo Obligatorio" ForeColor="#0099FF"></asp:RequiredFieldValidator> 
         </td></tr>
         
         <tr><td>
             <asp:Label ID="lblPuertoEscuchaDisp" runat="server" Text="Puerto de escucha" CssClass="alineado1"></asp:Label>
             <asp:TextBox ID="txtPuertoEscuchaDisp" runat="server" CssClass="alineadoVent"></asp:TextBox>
-            <asp:RequiredFieldValidator ID="validartxtPuertoEscuchaDisp" runat="server" ControlToValidate="txtPuertoEscuchaDisp" CssClass="alineadoVent" ErrorMessage="* Campo Obligatorio" ForeColor="#0099FF"></asp:RequiredFieldValidator> 
+            <asp:RequiredFieldValidator ID="validartxtPuertoEscuchaDisp" runat="server" ValidationGroup="Dispositivo" ControlToValidate="txtPuertoEscuchaDisp" CssClass="alineadoVent" ErrorMessage="* Campo Obligatorio" ForeColor="#0099FF"></asp:RequiredFieldValidator> 
         </td></tr>
         
         <tr><td>
             <asp:Label ID="lblAperturaDisp" runat="server" Text="Número de aperturas" CssClass="alineado1"></asp:Label>
             <asp:TextBox ID="txtAperturaDisp" runat="server" CssClass="alineadoVent"></asp:TextBox>
-            <asp:RequiredFieldValidator ID="validartxtAperturaDisp" runat="server" ControlToValidate="txtAperturaDisp" CssClass="alineadoVent" ErrorMessage="* Campo Obligatorio" ForeColor="#0099FF"></asp:RequiredFieldValidator> 
+            <asp:RequiredFieldValidator ID="validartxtAperturaDisp" runat="server" ValidationGroup="Dispositivo" ControlToValidate="txtAperturaDisp" CssClass="alineadoVent" ErrorMessage="* Campo Obligatorio" ForeColor="#0099FF"></asp:RequiredFieldValidator> 
         </td></tr>
         
         <tr><td>
             <asp:Label ID="lblLecturaDisp" runat="server" Text="Intervalo de lectura" CssClass="alineado1"></asp:Label>
             <asp:TextBox ID="txtLecturaDisp" runat="server" CssClass="alineadoVent"></asp:TextBox>
-            <asp:RequiredFieldValidator ID="validartxtLecturaDisp" runat="server" ControlToValidate="txtLecturaDisp" CssClass="alineadoVent" ErrorMessage="* Campo Obligatorio" ForeColor="#0099FF"></asp:RequiredFieldValidator> 
+            <asp:RequiredFieldValidator ID="validartxtLecturaDisp" runat="server" ValidationGroup="Dispositivo" ControlToValidate="txtLecturaDisp" CssClass="alineadoVent" ErrorMessage="* Campo Obligatorio" ForeColor="#0099FF"></asp:RequiredFieldValidator> 
         </td></tr>
         
         <tr><td>
-        <asp:Button ID="btnCrearDisp" runat="server" Text="Crear" />
+        <asp:Button ID="btnCrearDisp" runat="server" Text="Crear" ValidationGroup="Dispositivo" OnClick="btnCrearDisp_Click" />
         
-        <div id="DispCreadoAviso" runat="server" visible="true">
+        <div id="DispCreadoAviso" runat="server" visible="false">
         <span runat="server" class="alineado2">  
         <img src="../../../App_Themes/Obrorio/Imagenes/iconOK.png" /> Dispositivo creado correctamente</span>
         </div>
@@ -186,18 +188,18 @@
         <tr><td>
             <asp:Label ID="lblNombrePuerta" runat="server" Text="Nombre de la Puerta" CssClass="alineado1"></asp:Label>
             <asp:TextBox ID="txtNombrePuerta" runat="server" CssClass="alineadoVent"></asp:TextBox>
-            <asp:RequiredFieldValidator ID="validartxtNombrePuerta" runat="server" ControlToValidate="txtNombrePuerta" CssClass="alineadoVent" ErrorMessage="* Campo Obligatorio" ForeColor="#0099FF"></asp:RequiredFieldValidator> 
+            <asp:RequiredFieldValidator ID="validartxtNombrePuerta" runat="server" ValidationGroup="Puerta" ControlToValidate="txtNombrePuerta" CssClass="alineadoVent" ErrorMessage="* Campo Obligatorio" ForeColor="#0099FF"></asp:RequiredFieldValidator> 
         </td></tr>
         
         <tr><td>
             <asp:Label ID="lblNumeroPuerta" runat="server" Text="Número" CssClass="alineado1"></asp:Label>
             <asp:TextBox ID="txtNumeroPuerta" runat="server" CssClass="alineadoVent"></asp:TextBox>
-            <asp:RequiredFieldValidator ID="validartxtNumeroPuerta" runat="server" ControlToValidate="txtNumeroPuerta" CssClass="alineadoVent" ErrorMessage="* Campo Obligatorio" ForeColor="#0099FF"></asp:RequiredFieldValidator> 
+            <asp:RequiredFieldValidator ID="validartxtNumeroPuerta" runat="server" ValidationGroup="Puerta" ControlToValidate="txtNumeroPuerta" CssClass="alineadoVent" ErrorMessage="* Campo Obligatorio" ForeColor="#0099FF"></asp:RequiredFieldValidator> 
         </td></tr>
            
         <tr><td>
             <asp:Label ID="lblDescrPuerta" runat="server" Text="Descripción" CssClass="alineado1"></asp:Label>
-            <textarea id="Textarea1" cols="20" rows="2" class="alineadoVent"></textarea>
+            <textarea id="Textarea1" runat="server" cols="20" rows="2" class="alineadoVent"></textarea>
         </td></tr>
         
         <tr><td>
@@ -223,9 +225,9 @@
         </td></tr>
          
         <tr><td>
-        <asp:Button ID="btnCrearPuerta" runat="server" Text="Crear" />
+        <asp:Button ID="btnCrearPuerta" runat="server" Text="Crear" ValidationGroup="Puerta" OnClick="btnCrearPuerta_Click" />
         
-        <div id="PuertaCreadaAviso" runat="server" visible="true">
+        <div id="PuertaCreadaAviso" runat="server" visible="false">
         <span runat="server" class="alineado2">  
         <img src="../../../App_Themes/Obrorio/Imagenes/iconOK.png" /> Puerta creada correctamente</span>
         </div>
@@ -257,19 +259,19 @@
         <tr><td>
             <asp:Label ID="lblNombreCerradura" runat="server" Text="Nombre" CssClass="alineado1"></asp:Label>
             <asp:TextBox ID="txtNombreCerradura" runat="server" CssClass="alineadoCerraduras"></asp:TextBox>
-            <asp:RequiredFieldValidator ID="validartxtNombreCerradura" runat="server" ControlToValidate="txtNombreCerradura" CssClass="alineadoCerraduras" ErrorMessage="* Campo Obligatorio" ForeColor="#0099FF"></asp:RequiredFieldValidator> 
+            <asp:RequiredFieldValidator ID="validartxtNombreCerradura" runat="server" ValidationGroup="Cerradura" ControlToValidate="txtNombreCerradura" CssClass="alineadoCerraduras" ErrorMessage="* Campo Obligatorio" ForeColor="#0099FF"></asp:RequiredFieldValidator> 
         </td></tr>
                
         <tr><td>
             <asp:Label ID="lblPuertoDisponible" runat="server" Text="Puertos disponibles" CssClass="alineado1"></asp:Label>
             <asp:TextBox ID="txtPuertoDisponible" runat="server" CssClass="alineadoCerraduras"></asp:TextBox>
-            <asp:RequiredFieldValidator ID="validartxtPuertoDisponible" runat="server" ControlToValidate="txtPuertoDisponible" CssClass="alineadoCerraduras" ErrorMessage="* Campo Obligatorio" ForeColor="#0099FF"></asp:RequiredFieldValidator>  
+            <asp:RequiredFieldValidator ID="validartxtPuertoDisponible" runat="server" ValidationGroup="Cerradura" ControlToValidate="txtPuertoDisponible" CssClass="alineadoCerraduras" ErrorMessage="* Campo Obligatorio" ForeColor="#0099FF"></asp:RequiredFieldValidator>  
         </td></tr>
         
         <tr><td>
             <asp:Label ID="lblCodigoInfrarrojo" runat="server" Text="Código infrarrojo" CssClass="alineado1"></asp:Label>
             <asp:TextBox ID="txtCodigoInfrarrojo" runat="server" CssClass="alineadoCerraduras"></asp:TextBox>
-            <asp:RequiredFieldValidator ID="validartxtCodigoInfrarrojo" runat="server" ControlToValidate="txtCodigoInfrarrojo" CssClass="alineadoCerraduras" ErrorMessage="* Campo Obligatorio" ForeColor="#0099FF"></asp:RequiredFieldValidator> 
+            <asp:RequiredFieldValidator ID="validartxtCodigoInfrarrojo" runat="server" ValidationGroup="Cerradura" ControlToValidate="txtCodigoInfrarrojo" CssClass="alineadoCerraduras" ErrorMessage="* Campo Obligatorio" ForeColor="#0099FF"></asp:RequiredFieldValidator> 
         </td></tr>
         
         <tr><td>
@@ -304,9 +306,9 @@
         </td></tr>
         
         <tr><td>
-        <asp:Button ID="btnCrearCerradura" runat="server" Text="Crear" />
+        <asp:Button ID="btnCrearCerradura" runat="server" Text="Crear" ValidationGroup="Cerradura" OnClick="btnCrearCerradura_Click" />
         
-        <div id="CerraduraCreadaAviso" runat="server" visible="true">
+        <div id="CerraduraCreadaAviso" runat="server" visible="false">
         <span id="Span1" runat="server" class="alineado2">  
         <img src="../../../App_Themes/Obrorio/Imagenes/iconOK.png" /> Cerradura creada correctamente</span>
         </div>

@@ -37,6 +37,15 @@ public partial class Paginas_Administracion_Gabinetes_AdminCrearGabinetes {
     protected global::System.Web.UI.WebControls.Label lblDescrGabinete;
     
     /// <summary>
+    /// txtDescrGabinete control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::System.Web.UI.HtmlControls.HtmlTextArea txtDescrGabinete;
+    
+    /// <summary>
     /// lblZonaGabinete control.
     /// </summary>
     /// <remarks>
@@ -278,6 +287,15 @@ public partial class Paginas_Administracion_Gabinetes_AdminCrearGabinetes {
     /// To modify move field declaration from designer file to code-behind file.
     /// </remarks>
     protected global::System.Web.UI.WebControls.Label lblDescrDisp;
+    
+    /// <summary>
+    /// txtDescrDisp control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::System.Web.UI.HtmlControls.HtmlTextArea txtDescrDisp;
     
     /// <summary>
     /// lblTipoProtDisp control.
@@ -575,6 +593,15 @@ public partial class Paginas_Administracion_Gabinetes_AdminCrearGabinetes {
     /// To modify move field declaration from designer file to code-behind file.
     /// </remarks>
     protected global::System.Web.UI.WebControls.Label lblDescrPuerta;
+    
+    /// <summary>
+    /// Textarea1 control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::System.Web.UI.HtmlControls.HtmlTextArea Textarea1;
     
     /// <summary>
     /// lblDisAsocPuerta control.
