@@ -115,5 +115,23 @@ public class Paginas_Administracion_Gabinetes_AdminCrearGruposGab : global::Syst
     }
     
     protected void Page_Load(object sender, global::System.EventArgs e) {
+        this.btnCrearGrupoGab.Click += new global::System.EventHandler(this.btnCrearGrupoGab_Click);
+    }
+    
+    /// <summary>
+    /// Guarda el grupo con el siguiente IdGrupo: una fila de GrupoGabinete por gabinete elegido
+    /// ("Gabinete N" es el IdGabinete N). Solo entonces muestra el aviso.
+    /// </summary>
+    protected void btnCrearGrupoGab_Click(object sender, global::System.EventArgs e) {
+        if (!this.IsValid) {
+            return;
+        }
+        object idGrupo = BaseDatos.Ejecutar("SELECT COALESCE(MAX([IdGrupo]), 0) + 1 FROM [GrupoGabinete]");
+        foreach (global::System.Web.UI.WebControls.ListItem item in this.listGrupoGabAsoc.Items) {
+            if (item.Selected) {
+                BaseDatos.Ejecutar("INSERT INTO [GrupoGabinete] ([IdGrupo], [IdGabinete]) VALUES (@p0, @p1)", idGrupo, BaseDatos.IdDeOpcion(item.Text));
+            }
+        }
+        this.GrupoGabCreadoAviso.Visible = true;
     }
 }

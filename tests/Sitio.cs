@@ -168,7 +168,7 @@ namespace Gabinetes.Tests
             return Enviar(pagina.Url, datos);
         }
 
-        Pagina Enviar(string url, IEnumerable<KeyValuePair<string, string>> datos) =>
+        public Pagina Enviar(string url, IEnumerable<KeyValuePair<string, string>> datos) =>
             Leer(url, cliente.PostAsync(url, new FormUrlEncodedContent(datos)).Result);
 
         static Pagina Leer(string url, HttpResponseMessage r) => new Pagina

@@ -237,8 +237,8 @@ namespace ASP
             this.GrupoGabCreadoAviso = @__ctrl;
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__ctrl.ID = "GrupoGabCreadoAviso";
-            // The success notice starts out visible.
-            @__ctrl.Visible = true;
+            // The success notice starts out hidden; the code-behind shows it once the group is stored.
+            @__ctrl.Visible = false;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
             System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl1;
             @__ctrl1 = this.@__BuildControl__control8();
