@@ -112,6 +112,13 @@ public class Paginas_Administracion_Gabinetes_EditarGruposGab : global::System.W
     }
     
     /// <summary>
+    /// Editar una fila del grupo tambien escribe IdGrupo e IdGabinete, las claves de la grilla.
+    /// </summary>
+    protected void gridEditarGruposGab_RowUpdating(object sender, global::System.Web.UI.WebControls.GridViewUpdateEventArgs e) {
+        Grillas.IncluirClaves(sender, e);
+    }
+    
+    /// <summary>
     /// Profile property.
     /// </summary>
     /// <remarks>

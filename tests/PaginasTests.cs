@@ -98,7 +98,7 @@ namespace Gabinetes.Tests
             var pagina = n.Get(Sitio.Gabinetes + "AdminGabinetes.aspx");
             Assert.Equal(30, pagina.Filas("gridBuscarGabinetes").Count(f => f.Length > 0 && f[0].StartsWith("G")));
 
-            var dos = n.Comando(pagina, C + "gridBuscarGabinetes", "Page$2");
+            var dos = n.Clic(pagina, "gridBuscarGabinetes", "2");
             Assert.Equal("G31", dos.Filas("gridBuscarGabinetes").First()[0]);
             Assert.DoesNotContain("<td>G01</td>", dos.Html);
         }

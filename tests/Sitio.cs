@@ -138,7 +138,9 @@ namespace Gabinetes.Tests
                 .ToList();
         }
 
-        public bool Contiene(string texto) => Html.Contains(texto);
+        /// <summary>El nombre de la caja de texto de la fila en edicion bajo esa columna.</summary>
+        public string CampoDeEdicion(string columna) =>
+            Regex.Match(Html, "<input type=\"text\"[^>]*name=\"([^\"]*)\" title=\"" + columna + "\"").Groups[1].Value;
     }
 
     /// <summary>Un cliente HTTP con cookies que hace GET y devuelve los formularios como un navegador.</summary>
@@ -158,12 +160,16 @@ namespace Gabinetes.Tests
             return Enviar(url ?? new Uri(new Uri(pagina.Url), WebUtility.HtmlDecode(accion)).ToString(), datos);
         }
 
-        /// <summary>Envia un comando de grilla (Edit$0, Page$2...) por __EVENTTARGET y __EVENTARGUMENT.</summary>
-        public Pagina Comando(Pagina pagina, string grid, string argumento, Dictionary<string, string> campos = null)
+        /// <summary>
+        /// Sigue el enlace de postback (Edit, Update, Delete, numero de pagina...) numero "cual" con ese texto
+        /// dentro de la grilla: envia el formulario con su __EVENTTARGET y __EVENTARGUMENT.
+        /// </summary>
+        public Pagina Clic(Pagina pagina, string grid, string texto, int cual = 0, Dictionary<string, string> campos = null)
         {
+            var enlace = Regex.Matches(pagina.Html, "__doPostBack\\(&#39;([^&]*\\$" + grid + "[^&]*)&#39;,&#39;([^&]*)&#39;\\)\">" + texto + "</a>")[cual];
             var datos = pagina.Campos();
-            datos["__EVENTTARGET"] = grid;
-            datos["__EVENTARGUMENT"] = argumento;
+            datos["__EVENTTARGET"] = enlace.Groups[1].Value;
+            datos["__EVENTARGUMENT"] = enlace.Groups[2].Value;
             foreach (var c in campos ?? new Dictionary<string, string>()) datos[c.Key] = c.Value;
             return Enviar(pagina.Url, datos);
         }

@@ -361,8 +361,8 @@ return @__ctrl;
 #line hidden
 
 #line 195 "..\paginas\administracion\gabinetes\EditarGruposGab.aspx"
-// The edit button raises RowEditing. The page-level data source sets no UpdateCommand, so an
-// update reached from edit mode has no command to run.
+// The edit button raises RowEditing. Update from edit mode runs the page-level data source's
+// UpdateCommand.
 @__ctrl.ShowEditButton = true;
 
 #line default
@@ -381,8 +381,8 @@ return @__ctrl;
 #line hidden
 
 #line 196 "..\paginas\administracion\gabinetes\EditarGruposGab.aspx"
-// The delete button raises RowDeleting. The page-level data source sets no DeleteCommand, so a
-// delete through the data source has no command to run.
+// The delete button raises RowDeleting, and the page-level data source's DeleteCommand removes
+// the row.
 @__ctrl.ShowDeleteButton = true;
 
 #line default
@@ -782,6 +782,20 @@ this.gridEditarGruposGab = @__ctrl;
 #line hidden
 
 #line 191 "..\paginas\administracion\gabinetes\EditarGruposGab.aspx"
+@__ctrl.DataKeyNames = new string[] {
+        "IdGrupo",
+        "IdGabinete"};
+
+#line default
+#line hidden
+
+#line 191 "..\paginas\administracion\gabinetes\EditarGruposGab.aspx"
+@__ctrl.RowUpdating += new System.Web.UI.WebControls.GridViewUpdateEventHandler(this.gridEditarGruposGab_RowUpdating);
+
+#line default
+#line hidden
+
+#line 191 "..\paginas\administracion\gabinetes\EditarGruposGab.aspx"
 this.@__BuildControl__control2(@__ctrl.Columns);
 
 #line default
@@ -900,6 +914,24 @@ this.SqlDataSource1 = @__ctrl;
 // This query has no WHERE clause, so the grid shows every GrupoGabinete row whatever the search
 // box or filter checkboxes hold.
 @__ctrl.SelectCommand = "SELECT [IdGrupo], [IdGabinete] FROM [GrupoGabinete]";
+
+#line default
+#line hidden
+
+#line 228 "..\paginas\administracion\gabinetes\EditarGruposGab.aspx"
+@__ctrl.UpdateCommand = "UPDATE [GrupoGabinete] SET [IdGrupo] = @IdGrupo, [IdGabinete] = @IdGabinete WHERE ([IdGrupo] = @original_IdGrupo OR ([IdGrupo] IS NULL AND @original_IdGrupo IS NULL)) AND ([IdGabinete] = @original_IdGabinete OR ([IdGabinete] IS NULL AND @original_IdGabinete IS NULL))";
+
+#line default
+#line hidden
+
+#line 228 "..\paginas\administracion\gabinetes\EditarGruposGab.aspx"
+@__ctrl.DeleteCommand = "DELETE FROM [GrupoGabinete] WHERE ([IdGrupo] = @original_IdGrupo OR ([IdGrupo] IS NULL AND @original_IdGrupo IS NULL)) AND ([IdGabinete] = @original_IdGabinete OR ([IdGabinete] IS NULL AND @original_IdGabinete IS NULL))";
+
+#line default
+#line hidden
+
+#line 228 "..\paginas\administracion\gabinetes\EditarGruposGab.aspx"
+@__ctrl.OldValuesParameterFormatString = "original_{0}";
 
 #line default
 #line hidden

@@ -73,7 +73,7 @@
     </td></tr>
     </table>
     
-        <asp:GridView ID="grdTotalDispositivos" runat="server" AutoGenerateColumns="False" BorderStyle="Solid" DataSourceID="SqlDataSource1" AllowPaging="True" PageSize="30">
+        <asp:GridView ID="grdTotalDispositivos" runat="server" AutoGenerateColumns="False" BorderStyle="Solid" DataSourceID="SqlDataSource1" AllowPaging="True" PageSize="30" DataKeyNames="Identificador" OnRowUpdating="grd_RowUpdating">
             <Columns>
                 <asp:BoundField DataField="IdGabinete" HeaderText="IdGabinete" SortExpression="IdGabinete" />
                 <asp:BoundField DataField="IdTipoProtocolo" HeaderText="IdTipoProtocolo" SortExpression="IdTipoProtocolo" />
@@ -96,7 +96,7 @@
         </div>
             
     
-    <asp:SqlDataSource ID="SqlDataSource1" runat="server" ConnectionString="<%$ ConnectionStrings:CadenaPruebaDiseno %>" ProviderName="<%$ ConnectionStrings:CadenaPruebaDiseno.ProviderName %>" SelectCommand="SELECT [IdGabinete], [IdTipoProtocolo], [Identificador], [NumeroAperturas], [DireccionIP], [Mascara], [PuertoEscucha], [PuertoSalida], [Descripcion], [IntervaloLectura] FROM [Dispositivo]"></asp:SqlDataSource>
+    <asp:SqlDataSource ID="SqlDataSource1" runat="server" ConnectionString="<%$ ConnectionStrings:CadenaPruebaDiseno %>" ProviderName="<%$ ConnectionStrings:CadenaPruebaDiseno.ProviderName %>" SelectCommand="SELECT [IdGabinete], [IdTipoProtocolo], [Identificador], [NumeroAperturas], [DireccionIP], [Mascara], [PuertoEscucha], [PuertoSalida], [Descripcion], [IntervaloLectura] FROM [Dispositivo]" UpdateCommand="UPDATE [Dispositivo] SET [IdGabinete] = @IdGabinete, [IdTipoProtocolo] = @IdTipoProtocolo, [Identificador] = @Identificador, [Descripcion] = @Descripcion, [NumeroAperturas] = @NumeroAperturas, [DireccionIP] = @DireccionIP, [Mascara] = @Mascara, [PuertoEscucha] = @PuertoEscucha, [PuertoSalida] = @PuertoSalida, [IntervaloLectura] = @IntervaloLectura WHERE ([Identificador] = @original_Identificador OR ([Identificador] IS NULL AND @original_Identificador IS NULL))" DeleteCommand="DELETE FROM [Dispositivo] WHERE ([Identificador] = @original_Identificador OR ([Identificador] IS NULL AND @original_Identificador IS NULL))" OldValuesParameterFormatString="original_{0}"></asp:SqlDataSource>
         <table>
         <tr><td>
             <asp:Label ID="lblIdentificadorDisp" runat="server" Text="Identificador" CssClass="alineado1"></asp:Label>
@@ -165,7 +165,7 @@
         </td></tr>
         </table>
         
-        <asp:GridView ID="grdTotalPuertas" runat="server" AutoGenerateColumns="False" DataSourceID="SqlDataSource2" AllowPaging="True" PageSize="30">
+        <asp:GridView ID="grdTotalPuertas" runat="server" AutoGenerateColumns="False" DataSourceID="SqlDataSource2" AllowPaging="True" PageSize="30" DataKeyNames="IdGabinete,Numero" OnRowUpdating="grd_RowUpdating">
             <Columns>
                 <asp:BoundField DataField="IdGabinete" HeaderText="IdGabinete" SortExpression="IdGabinete" />
                 <asp:BoundField DataField="Numero" HeaderText="Numero" SortExpression="Numero" />
@@ -183,7 +183,7 @@
         </div>
         
         
-        <asp:SqlDataSource ID="SqlDataSource2" runat="server" ConnectionString="<%$ ConnectionStrings:CadenaPruebaDiseno %>" ProviderName="<%$ ConnectionStrings:CadenaPruebaDiseno.ProviderName %>" SelectCommand="SELECT [IdGabinete], [Numero], [Descripcion], [CambioEstadoAut], [SePermiteAperturaSMS] FROM [Puerta]"></asp:SqlDataSource>
+        <asp:SqlDataSource ID="SqlDataSource2" runat="server" ConnectionString="<%$ ConnectionStrings:CadenaPruebaDiseno %>" ProviderName="<%$ ConnectionStrings:CadenaPruebaDiseno.ProviderName %>" SelectCommand="SELECT [IdGabinete], [Numero], [Descripcion], [CambioEstadoAut], [SePermiteAperturaSMS] FROM [Puerta]" UpdateCommand="UPDATE [Puerta] SET [IdGabinete] = @IdGabinete, [Numero] = @Numero, [Descripcion] = @Descripcion, [CambioEstadoAut] = @CambioEstadoAut, [SePermiteAperturaSMS] = @SePermiteAperturaSMS WHERE ([IdGabinete] = @original_IdGabinete OR ([IdGabinete] IS NULL AND @original_IdGabinete IS NULL)) AND ([Numero] = @original_Numero OR ([Numero] IS NULL AND @original_Numero IS NULL))" DeleteCommand="DELETE FROM [Puerta] WHERE ([IdGabinete] = @original_IdGabinete OR ([IdGabinete] IS NULL AND @original_IdGabinete IS NULL)) AND ([Numero] = @original_Numero OR ([Numero] IS NULL AND @original_Numero IS NULL))" OldValuesParameterFormatString="original_{0}"></asp:SqlDataSource>
         <table>
         <tr><td>
             <asp:Label ID="lblNombrePuerta" runat="server" Text="Nombre de la Puerta" CssClass="alineado1"></asp:Label>
@@ -234,7 +234,7 @@
         </td></tr>
         </table>
         
-        <asp:GridView ID="grdTotalCerraduras" runat="server" AutoGenerateColumns="False" BorderStyle="Solid" DataSourceID="SqlDataSource3" AllowPaging="True" PageSize="30">
+        <asp:GridView ID="grdTotalCerraduras" runat="server" AutoGenerateColumns="False" BorderStyle="Solid" DataSourceID="SqlDataSource3" AllowPaging="True" PageSize="30" DataKeyNames="IdDispositivo,NumPuertoDispositivo" OnRowUpdating="grd_RowUpdating">
             <Columns>
                 <asp:BoundField DataField="IdDispositivo" HeaderText="IdDispositivo" SortExpression="IdDispositivo" />
                 <asp:BoundField DataField="IdPuerta" HeaderText="IdPuerta" SortExpression="IdPuerta" />
@@ -254,7 +254,7 @@
     </div>
             
     
-    <asp:SqlDataSource ID="SqlDataSource3" runat="server" ConnectionString="<%$ ConnectionStrings:CadenaPruebaDiseno %>" ProviderName="<%$ ConnectionStrings:CadenaPruebaDiseno.ProviderName %>" SelectCommand="SELECT [IdDispositivo], [CodInfrarrojo], [IdPuerta], [NumPuertoDispositivo], [TiempoRetorno], [EsActiva], [Descripcion] FROM [Cerradura]"></asp:SqlDataSource>
+    <asp:SqlDataSource ID="SqlDataSource3" runat="server" ConnectionString="<%$ ConnectionStrings:CadenaPruebaDiseno %>" ProviderName="<%$ ConnectionStrings:CadenaPruebaDiseno.ProviderName %>" SelectCommand="SELECT [IdDispositivo], [CodInfrarrojo], [IdPuerta], [NumPuertoDispositivo], [TiempoRetorno], [EsActiva], [Descripcion] FROM [Cerradura]" UpdateCommand="UPDATE [Cerradura] SET [IdDispositivo] = @IdDispositivo, [IdPuerta] = @IdPuerta, [Descripcion] = @Descripcion, [CodInfrarrojo] = @CodInfrarrojo, [NumPuertoDispositivo] = @NumPuertoDispositivo, [TiempoRetorno] = @TiempoRetorno, [EsActiva] = @EsActiva WHERE ([IdDispositivo] = @original_IdDispositivo OR ([IdDispositivo] IS NULL AND @original_IdDispositivo IS NULL)) AND ([NumPuertoDispositivo] = @original_NumPuertoDispositivo OR ([NumPuertoDispositivo] IS NULL AND @original_NumPuertoDispositivo IS NULL))" DeleteCommand="DELETE FROM [Cerradura] WHERE ([IdDispositivo] = @original_IdDispositivo OR ([IdDispositivo] IS NULL AND @original_IdDispositivo IS NULL)) AND ([NumPuertoDispositivo] = @original_NumPuertoDispositivo OR ([NumPuertoDispositivo] IS NULL AND @original_NumPuertoDispositivo IS NULL))" OldValuesParameterFormatString="original_{0}"></asp:SqlDataSource>
         <table>
         <tr><td>
             <asp:Label ID="lblNombreCerradura" runat="server" Text="Nombre" CssClass="alineado1"></asp:Label>

@@ -14,6 +14,14 @@ public partial class Paginas_Administracion_Gabinetes_AdminCrearGabinetes : Syst
     }
 
     /// <summary>
+    /// Las tres grillas editan tambien sus columnas clave.
+    /// </summary>
+    protected void grd_RowUpdating(object sender, System.Web.UI.WebControls.GridViewUpdateEventArgs e)
+    {
+        Grillas.IncluirClaves(sender, e);
+    }
+
+    /// <summary>
     /// Cada Crear guarda una fila con lo que su seccion valido, y solo entonces muestra su aviso.
     /// El dispositivo y la puerta quedan en el gabinete creado antes en esta pagina (NULL si no hay).
     /// </summary>

@@ -32,7 +32,8 @@
     
      <div class="gridUsuario">
         <asp:GridView ID="gridBuscarGabinetes" runat="server" AutoGenerateColumns="False" 
-            DataSourceID="SqlDataSource1" AllowPaging="True" PageSize="30">
+            DataSourceID="SqlDataSource1" AllowPaging="True" PageSize="30"
+            DataKeyNames="Nombre" OnRowUpdating="gridBuscarGabinetes_RowUpdating">
             <Columns>
                 <asp:BoundField DataField="Nombre" HeaderText="Nombre" SortExpression="Nombre" />
                 <asp:BoundField DataField="IdZona" HeaderText="IdZona" SortExpression="IdZona" />
@@ -121,7 +122,10 @@
         
         <asp:SqlDataSource ID="SqlDataSource1" runat="server" 
             ConnectionString="<%$ ConnectionStrings:CadenaPruebaDiseno %>" ProviderName="<%$ ConnectionStrings:CadenaPruebaDiseno.ProviderName %>" 
-            SelectCommand="SELECT [Nombre], [IdZona], [Latitud], [Longitud], [Direccion], [Descripcion] FROM [Gabinete]">
+            SelectCommand="SELECT [Nombre], [IdZona], [Latitud], [Longitud], [Direccion], [Descripcion] FROM [Gabinete]"
+            UpdateCommand="UPDATE [Gabinete] SET [Nombre] = @Nombre, [IdZona] = @IdZona, [Latitud] = @Latitud, [Longitud] = @Longitud, [Direccion] = @Direccion, [Descripcion] = @Descripcion WHERE ([Nombre] = @original_Nombre OR ([Nombre] IS NULL AND @original_Nombre IS NULL))"
+            DeleteCommand="DELETE FROM [Gabinete] WHERE ([Nombre] = @original_Nombre OR ([Nombre] IS NULL AND @original_Nombre IS NULL))"
+            OldValuesParameterFormatString="original_{0}">
         </asp:SqlDataSource>
     </div>
     </td></tr>

@@ -18,4 +18,12 @@ using System.Data.SqlClient;
         protected void Page_Load(object sender, EventArgs e)
         {
         }
+
+        /// <summary>
+        /// Editar un gabinete tambien escribe su nombre, que es la clave de la grilla.
+        /// </summary>
+        protected void gridBuscarGabinetes_RowUpdating(object sender, GridViewUpdateEventArgs e)
+        {
+            Grillas.IncluirClaves(sender, e);
+        }
     }
