@@ -109,6 +109,15 @@ public class Paginas_Administracion_Gabinetes_EditarGruposGab : global::System.W
     protected global::System.Web.UI.HtmlControls.HtmlForm formEditarGruposGab;
     
     protected void Page_Load(object sender, global::System.EventArgs e) {
+        this.btnBuscarGrupos.Click += new global::System.EventHandler(this.btnBuscarGrupos_Click);
+        Grillas.Filtrar(this.SqlDataSource1, this.txtBuscarGrupos.Text, new global::System.Collections.Generic.Dictionary<string, bool> {
+            { "IdGrupo", this.ckbxFiltroGrupo.Checked }, { "IdGabinete", this.ckbxFiltroGabinete.Checked } });
+        Grillas.ContarEn(this.SqlDataSource1, this.ResumenConsulta);
+    }
+    
+    protected void btnBuscarGrupos_Click(object sender, global::System.EventArgs e) {
+        this.gridEditarGruposGab.PageIndex = 0;
+        this.gridEditarGruposGab.DataBind();
     }
     
     /// <summary>

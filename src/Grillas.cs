@@ -1,4 +1,9 @@
 using System.Collections;
+using System.Collections.Generic;
+using System.Data.Common;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Web.UI;
 using System.Web.UI.WebControls;
 
 /// <summary>Lo que comparten las grillas de las paginas de gabinetes.</summary>
@@ -18,5 +23,60 @@ public static class Grillas
         foreach (object campo in new ArrayList(e.NewValues.Keys))
             if ("".Equals(e.NewValues[campo]))
                 e.NewValues[campo] = null;
+    }
+
+    /// <summary>
+    /// Deja en la fuente solo las filas cuyos campos marcados contienen el texto (LIKE no distingue
+    /// mayusculas); sin ninguno marcado busca en todos, y sin texto lista todo. El SELECT dado queda
+    /// tal cual: la condicion va alrededor, con el texto como parametro.
+    /// </summary>
+    public static void Filtrar(SqlDataSource fuente, string texto, IDictionary<string, bool> campos)
+    {
+        if (texto.Length == 0)
+            return;
+        IEnumerable<string> elegidos = campos.Keys.Where(c => campos[c]);
+        if (!elegidos.Any())
+            elegidos = campos.Keys;
+        fuente.SelectCommand = "SELECT * FROM (" + fuente.SelectCommand + ") AS [Busqueda] WHERE "
+            + string.Join(" OR ", elegidos.Select(c => "[" + c + "] LIKE @Busqueda").ToArray());
+        fuente.Selecting += delegate(object sender, SqlDataSourceSelectingEventArgs e)
+        {
+            DbParameter busqueda = e.Command.CreateParameter();
+            busqueda.ParameterName = "@Busqueda";
+            busqueda.Value = "%" + texto + "%";
+            e.Command.Parameters.Add(busqueda);
+        };
+    }
+
+    /// <summary>
+    /// Pone en el "Total registros encontrados: XX" que esta dentro del contenedor cuantas filas
+    /// devuelve la fuente (todas las paginas). Si la grilla no la leyo en este pedido (se redibujo
+    /// desde el ViewState), la lee antes de mostrar la pagina.
+    /// </summary>
+    public static void ContarEn(SqlDataSource fuente, Control contenedor)
+    {
+        bool contado = false;
+        fuente.Selected += delegate(object sender, SqlDataSourceStatusEventArgs e)
+        {
+            contado = true;
+            foreach (LiteralControl texto in Literales(contenedor))
+                texto.Text = Regex.Replace(texto.Text, @"(Total registros encontrados: )\w+", "${1}" + e.AffectedRows);
+        };
+        fuente.Page.PreRenderComplete += delegate
+        {
+            if (!contado)
+                fuente.Select(DataSourceSelectArguments.Empty);
+        };
+    }
+
+    static IEnumerable<LiteralControl> Literales(Control control)
+    {
+        foreach (Control hijo in control.Controls)
+        {
+            if (hijo is LiteralControl)
+                yield return (LiteralControl)hijo;
+            foreach (LiteralControl nieto in Literales(hijo))
+                yield return nieto;
+        }
     }
 }

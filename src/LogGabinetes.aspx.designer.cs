@@ -127,6 +127,17 @@ public class Paginas_Administracion_Gabinetes_LogGabinetes : global::System.Web.
     protected global::System.Web.UI.HtmlControls.HtmlForm formLogGabinetes;
     
     protected void Page_Load(object sender, global::System.EventArgs e) {
+        this.btnBuscarLog.Click += new global::System.EventHandler(this.btnBuscarLog_Click);
+        Grillas.Filtrar(this.SqlDataSource1, this.txtBuscarLog.Text, new global::System.Collections.Generic.Dictionary<string, bool> {
+            { "IdUsuario", this.ckbxFiltroUsuario.Checked }, { "IdGabinete", this.ckbxFiltroGabinete.Checked },
+            { "IdPuerta", this.ckbxFiltroPuerta.Checked }, { "IdEstadoOperacion", this.ckbxFiltroEOperacion.Checked },
+            { "FechaHora", this.ckbxFiltroFecha.Checked } });
+        Grillas.ContarEn(this.SqlDataSource1, this.ResumenConsulta);
+    }
+    
+    protected void btnBuscarLog_Click(object sender, global::System.EventArgs e) {
+        this.gridLogGabinetes.PageIndex = 0;
+        this.gridLogGabinetes.DataBind();
     }
     
     /// <summary>

@@ -96,7 +96,7 @@ namespace Gabinetes.Tests
             sitio.Sql(string.Concat(Enumerable.Range(1, 31).Select(i => $"INSERT INTO Gabinete(Nombre) VALUES('G{i:00}');")));
             var n = sitio.Entrar();
             var pagina = n.Get(Sitio.Gabinetes + "AdminGabinetes.aspx");
-            Assert.Equal(30, pagina.Filas("gridBuscarGabinetes").Count(f => f.Length > 0 && f[0].StartsWith("G")));
+            Assert.Equal(30, pagina.Filas("gridBuscarGabinetes").Count);
 
             var dos = n.Clic(pagina, "gridBuscarGabinetes", "2");
             Assert.Equal("G31", dos.Filas("gridBuscarGabinetes").First()[0]);

@@ -128,14 +128,14 @@ namespace Gabinetes.Tests
             Regex.Matches(etiqueta, "([\\w:-]+)=\"([^\"]*)\"").GroupBy(m => m.Groups[1].Value)
                 .ToDictionary(g => g.Key, g => WebUtility.HtmlDecode(g.First().Groups[2].Value));
 
-        /// <summary>Las celdas de texto de la tabla con ese id, fila por fila.</summary>
+        /// <summary>Las celdas de texto de la tabla con ese id, fila por fila (sin encabezado ni paginador).</summary>
         public List<string[]> Filas(string grid)
         {
             var tabla = Regex.Match(Html, "<table[^>]*id=\"[^\"]*" + grid + "\"[^>]*>(.*?)</table>", RegexOptions.Singleline);
             if (!tabla.Success) return new List<string[]>();
             return Regex.Matches(tabla.Groups[1].Value, "<tr>(.*?)</tr>", RegexOptions.Singleline).Cast<Match>().Skip(1)
                 .Select(f => Regex.Matches(f.Groups[1].Value, "<td>([^<]*)</td>").Select(c => WebUtility.HtmlDecode(c.Groups[1].Value)).ToArray())
-                .ToList();
+                .Where(f => f.Length > 0).ToList();
         }
 
         /// <summary>El nombre de la caja de texto de la fila en edicion bajo esa columna.</summary>

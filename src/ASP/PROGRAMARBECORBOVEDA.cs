@@ -829,8 +829,8 @@ this.Span1 = @__ctrl;
 System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
 
 #line 214 "..\paginas\administracion\gabinetes\EditarGruposGab.aspx"
-// The total count text is a literal with "XX" in it. Nothing in this tree replaces it with the
-// real row count.
+// The total count text is a literal with "XX" in it. The code-behind replaces it with the real
+// row count when the data source is read.
 @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        <img src=\"../../../App_Themes/Becor/Imagenes/icontotal.png\" /> Total registr" +
 "os encontrados: XX"));
 
@@ -911,8 +911,8 @@ this.SqlDataSource1 = @__ctrl;
 #line hidden
 
 #line 228 "..\paginas\administracion\gabinetes\EditarGruposGab.aspx"
-// This query has no WHERE clause, so the grid shows every GrupoGabinete row whatever the search
-// box or filter checkboxes hold.
+// This query has no WHERE clause. When the search box holds text, the code-behind wraps it with
+// a condition on the checked filter fields.
 @__ctrl.SelectCommand = "SELECT [IdGrupo], [IdGabinete] FROM [GrupoGabinete]";
 
 #line default

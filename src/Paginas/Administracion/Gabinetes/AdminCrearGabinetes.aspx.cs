@@ -6,11 +6,14 @@
 public partial class Paginas_Administracion_Gabinetes_AdminCrearGabinetes : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
     /// <summary>
-    /// Page_Load does nothing yet. Validators and declarative data sources still run on every
-    /// request.
+    /// Page_Load only sets each grid's total to the rows its data source returns. Validators and
+    /// declarative data sources run on every request.
     /// </summary>
     protected void Page_Load(object sender, System.EventArgs e)
     {
+        Grillas.ContarEn(SqlDataSource1, TotalRegDisp);
+        Grillas.ContarEn(SqlDataSource2, TotalRegPuertas);
+        Grillas.ContarEn(SqlDataSource3, TotalRegCerraduras);
     }
 
     /// <summary>

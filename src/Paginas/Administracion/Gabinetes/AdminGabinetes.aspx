@@ -14,7 +14,7 @@
     <tr><td>
         <asp:Label ID="lblBuscarGabinetes" runat="server" Text="Buscar Gabinetes" class="alineado1"></asp:Label>
         <asp:TextBox ID="txtBuscarGabinetes" runat="server" class="alineado3" ></asp:TextBox>
-        <asp:Button ID="btnBuscarGabinetes" runat="server" Text="Buscar" class="alineado4" />   
+        <asp:Button ID="btnBuscarGabinetes" runat="server" Text="Buscar" class="alineado4" OnClick="btnBuscarGabinetes_Click" />   
     </td></tr>
     
     <tr><td>

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Web;
 using System.Web.Security;
 using System.Web.UI;
@@ -11,12 +12,22 @@ using System.Data.SqlClient;
     public partial class Paginas_Administracion_Gabinetes_AdminGabinetes : System.Web.UI.Page
     {
         /// <summary>
-        /// Empty handler; cabinet search, filters and results grid are wired in markup, so loading
-        /// needs no code-behind work.
-        /// The grid binds itself through SqlDataSource1, so no load-time code is needed to fill it.
+        /// The grid binds itself through SqlDataSource1; loading only narrows it to the search typed
+        /// in the box (in the checked fields) and shows how many rows it found.
         /// </summary>
         protected void Page_Load(object sender, EventArgs e)
         {
+            Grillas.Filtrar(SqlDataSource1, txtBuscarGabinetes.Text, new Dictionary<string, bool> {
+                { "Nombre", ckbxFiltroParamNombre.Checked }, { "IdZona", ckbxFiltroParamZona.Checked },
+                { "Direccion", ckbxFiltroParamDireccion.Checked }, { "Latitud", ckbxFiltroParamLatitud.Checked },
+                { "Longitud", ckbxFiltroParamLongitud.Checked } });
+            Grillas.ContarEn(SqlDataSource1, ResumenConsulta);
+        }
+
+        protected void btnBuscarGabinetes_Click(object sender, EventArgs e)
+        {
+            gridBuscarGabinetes.PageIndex = 0;
+            gridBuscarGabinetes.DataBind();
         }
 
         /// <summary>
