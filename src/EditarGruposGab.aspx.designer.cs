@@ -110,12 +110,13 @@ public class Paginas_Administracion_Gabinetes_EditarGruposGab : global::System.W
     
     protected void Page_Load(object sender, global::System.EventArgs e) {
         this.btnBuscarGrupos.Click += new global::System.EventHandler(this.btnBuscarGrupos_Click);
-        Grillas.Filtrar(this.SqlDataSource1, this.txtBuscarGrupos.Text, new global::System.Collections.Generic.Dictionary<string, bool> {
-            { "IdGrupo", this.ckbxFiltroGrupo.Checked }, { "IdGabinete", this.ckbxFiltroGabinete.Checked } });
+        Grillas.Filtrar(this.SqlDataSource1, this.ViewState);
         Grillas.ContarEn(this.SqlDataSource1, this.ResumenConsulta);
     }
     
     protected void btnBuscarGrupos_Click(object sender, global::System.EventArgs e) {
+        Grillas.Buscar(this.ViewState, this.txtBuscarGrupos.Text, new global::System.Collections.Generic.Dictionary<string, bool> {
+            { "IdGrupo", this.ckbxFiltroGrupo.Checked }, { "IdGabinete", this.ckbxFiltroGabinete.Checked } });
         this.gridEditarGruposGab.PageIndex = 0;
         this.gridEditarGruposGab.DataBind();
     }

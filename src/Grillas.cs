@@ -26,21 +26,30 @@ public static class Grillas
     }
 
     /// <summary>
-    /// Deja en la fuente solo las filas cuyos campos marcados contienen el texto (LIKE no distingue
-    /// mayusculas); sin ninguno marcado busca en todos, y sin texto lista todo. El SELECT dado queda
-    /// tal cual: la condicion va alrededor, con el texto como parametro.
+    /// Guarda en el estado de la pagina la busqueda pedida: el texto y los campos marcados, o todos
+    /// si no hay ninguno marcado. Queda en pie al paginar o editar hasta la proxima busqueda.
     /// </summary>
-    public static void Filtrar(SqlDataSource fuente, string texto, IDictionary<string, bool> campos)
+    public static void Buscar(StateBag estado, string texto, IDictionary<string, bool> campos)
     {
-        if (texto.Length == 0)
-            return;
-        IEnumerable<string> elegidos = campos.Keys.Where(c => campos[c]);
-        if (!elegidos.Any())
-            elegidos = campos.Keys;
-        fuente.SelectCommand = "SELECT * FROM (" + fuente.SelectCommand + ") AS [Busqueda] WHERE "
-            + string.Join(" OR ", elegidos.Select(c => "[" + c + "] LIKE @Busqueda").ToArray());
+        string[] marcados = campos.Keys.Where(c => campos[c]).ToArray();
+        estado["Busqueda"] = texto;
+        estado["CamposBusqueda"] = marcados.Length > 0 ? marcados : campos.Keys.ToArray();
+    }
+
+    /// <summary>
+    /// Cada vez que la fuente lee sus filas deja solo las que contienen el texto buscado en alguno de
+    /// sus campos (LIKE no distingue mayusculas); sin texto, todas. El SELECT dado queda tal cual: la
+    /// condicion va alrededor, con el texto como parametro.
+    /// </summary>
+    public static void Filtrar(SqlDataSource fuente, StateBag estado)
+    {
         fuente.Selecting += delegate(object sender, SqlDataSourceSelectingEventArgs e)
         {
+            string texto = (string)estado["Busqueda"];
+            if (string.IsNullOrEmpty(texto))
+                return;
+            e.Command.CommandText = "SELECT * FROM (" + e.Command.CommandText + ") AS [Busqueda] WHERE "
+                + string.Join(" OR ", ((string[])estado["CamposBusqueda"]).Select(c => "[" + c + "] LIKE @Busqueda").ToArray());
             DbParameter busqueda = e.Command.CreateParameter();
             busqueda.ParameterName = "@Busqueda";
             busqueda.Value = "%" + texto + "%";

@@ -128,14 +128,15 @@ public class Paginas_Administracion_Gabinetes_LogGabinetes : global::System.Web.
     
     protected void Page_Load(object sender, global::System.EventArgs e) {
         this.btnBuscarLog.Click += new global::System.EventHandler(this.btnBuscarLog_Click);
-        Grillas.Filtrar(this.SqlDataSource1, this.txtBuscarLog.Text, new global::System.Collections.Generic.Dictionary<string, bool> {
-            { "IdUsuario", this.ckbxFiltroUsuario.Checked }, { "IdGabinete", this.ckbxFiltroGabinete.Checked },
-            { "IdPuerta", this.ckbxFiltroPuerta.Checked }, { "IdEstadoOperacion", this.ckbxFiltroEOperacion.Checked },
-            { "FechaHora", this.ckbxFiltroFecha.Checked } });
+        Grillas.Filtrar(this.SqlDataSource1, this.ViewState);
         Grillas.ContarEn(this.SqlDataSource1, this.ResumenConsulta);
     }
     
     protected void btnBuscarLog_Click(object sender, global::System.EventArgs e) {
+        Grillas.Buscar(this.ViewState, this.txtBuscarLog.Text, new global::System.Collections.Generic.Dictionary<string, bool> {
+            { "IdUsuario", this.ckbxFiltroUsuario.Checked }, { "IdGabinete", this.ckbxFiltroGabinete.Checked },
+            { "IdPuerta", this.ckbxFiltroPuerta.Checked }, { "IdEstadoOperacion", this.ckbxFiltroEOperacion.Checked },
+            { "FechaHora", this.ckbxFiltroFecha.Checked } });
         this.gridLogGabinetes.PageIndex = 0;
         this.gridLogGabinetes.DataBind();
     }

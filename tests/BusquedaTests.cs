@@ -42,6 +42,9 @@ namespace Gabinetes.Tests
             var porNombre = BuscarGabinetes("nor", "ckbxFiltroParamNombre");
             Assert.Equal(new[] { "Norte", "Noroeste" }, Nombres(porNombre));
             Assert.Equal(new[] { "2" }, Totales(porNombre));
+            var cancelada = n.Post(porNombre, "ctl00$btnCancel");
+            Assert.Equal(new[] { "Norte", "Noroeste" }, Nombres(cancelada));
+            Assert.Equal(new[] { "2" }, Totales(cancelada));
 
             var porDireccion = BuscarGabinetes("nor", "ckbxFiltroParamDireccion");
             Assert.Equal(new[] { "Sur" }, Nombres(porDireccion));
@@ -94,6 +97,7 @@ namespace Gabinetes.Tests
             var porUsuario = Buscar("LogGabinetes.aspx", "btnBuscarLog", "txtBuscarLog", "7", "ckbxFiltroUsuario");
             Assert.Equal(new[] { "a", "c" }, porUsuario.Filas("gridLogGabinetes").Select(f => f[5]));
             Assert.Equal(new[] { "2" }, Totales(porUsuario));
+            Assert.Equal(new[] { "a", "c" }, n.Post(porUsuario, "ctl00$btnCancel").Filas("gridLogGabinetes").Select(f => f[5]));
         }
 
         [Fact]

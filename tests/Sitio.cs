@@ -95,13 +95,19 @@ namespace Gabinetes.Tests
         public HttpStatusCode Estado;
 
         /// <summary>
-        /// Los campos que un navegador envia con el ultimo formulario de la pagina (el de contenido):
-        /// ocultos, textos, casillas y radios marcados, la opcion elegida de cada lista y los textarea.
+        /// Los campos que un navegador envia con el formulario que tiene ese boton (sin boton, el ultimo,
+        /// el de contenido): ocultos, textos, casillas y radios marcados, la opcion elegida de cada lista
+        /// y los textarea.
         /// </summary>
-        public Dictionary<string, string> Campos()
+        public Dictionary<string, string> Campos(string boton = null) => CamposDe(Formulario(boton));
+
+        public string Formulario(string boton) =>
+            Regex.Matches(Html, "<form .*?</form>", RegexOptions.Singleline).Select(m => m.Value)
+                .Reverse().FirstOrDefault(f => boton == null || f.Contains("name=\"" + boton + "\"")) ?? "";
+
+        static Dictionary<string, string> CamposDe(string form)
         {
             var campos = new Dictionary<string, string>();
-            var form = Regex.Matches(Html, "<form .*?</form>", RegexOptions.Singleline).Last().Value;
             foreach (Match m in Regex.Matches(form, "<input[^>]*>"))
             {
                 var a = Atributos(m.Value);
@@ -153,10 +159,10 @@ namespace Gabinetes.Tests
         /// <summary>Envia el formulario de la pagina con sus campos ocultos, los campos dados y el boton.</summary>
         public Pagina Post(Pagina pagina, string boton, Dictionary<string, string> campos = null, string url = null)
         {
-            var datos = pagina.Campos();
+            var datos = pagina.Campos(boton);
             if (boton != null) datos[boton] = "x";
             foreach (var c in campos ?? new Dictionary<string, string>()) datos[c.Key] = c.Value;
-            var accion = Regex.Matches(pagina.Html, "<form method=\"post\" action=\"([^\"]*)\"").Last().Groups[1].Value;
+            var accion = Regex.Match(pagina.Formulario(boton), "<form method=\"post\" action=\"([^\"]*)\"").Groups[1].Value;
             return Enviar(url ?? new Uri(new Uri(pagina.Url), WebUtility.HtmlDecode(accion)).ToString(), datos);
         }
 

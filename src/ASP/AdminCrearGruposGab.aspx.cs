@@ -322,6 +322,8 @@ namespace ASP
         private void @__BuildControlTree(ASP.paginas_administracion_gabinetes_admincreargruposgab_aspx @__ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__ctrl.Title = "OBRORIO - Crear Grupos de Gabinetes";
+            // From <pages enableEventValidation="false"> in Web.config.
+            @__ctrl.EnableEventValidation = false;
             // A master page can only be assigned this early in the page life cycle. Setting it
             // after initialization throws.
             @__ctrl.MasterPageFile = "~/Paginas/MasterPage.master";

@@ -441,6 +441,8 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(paginas_administracion_gabinetes_loggabinetes_aspx @__ctrl) {
             @__ctrl.Title = "Log de Gabinetes";
+            // From <pages enableEventValidation="false"> in Web.config.
+            @__ctrl.EnableEventValidation = false;
             @__ctrl.MasterPageFile = "~/Paginas/MasterPage.master";
             this.InitializeCulture();
             this.AddContentTemplate("ContentPlaceHolder1", new System.Web.UI.CompiledTemplateBuilder(this.@__BuildControlContent1));

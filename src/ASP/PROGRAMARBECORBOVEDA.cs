@@ -911,8 +911,8 @@ this.SqlDataSource1 = @__ctrl;
 #line hidden
 
 #line 228 "..\paginas\administracion\gabinetes\EditarGruposGab.aspx"
-// This query has no WHERE clause. When the search box holds text, the code-behind wraps it with
-// a condition on the checked filter fields.
+// This query has no WHERE clause. After a search (Buscar), the code-behind wraps it with a
+// condition on the checked filter fields.
 @__ctrl.SelectCommand = "SELECT [IdGrupo], [IdGabinete] FROM [GrupoGabinete]";
 
 #line default
@@ -1144,6 +1144,13 @@ System.Web.UI.HtmlControls.HtmlForm @__ctrl1 = this.@__BuildControlformEditarGru
 
 #line 3 "..\paginas\administracion\gabinetes\EditarGruposGab.aspx"
 @__ctrl.Title = "BECOR - Editar Grupos de Gabinetes";
+
+#line default
+#line hidden
+
+#line 3 "..\paginas\administracion\gabinetes\EditarGruposGab.aspx"
+// From <pages enableEventValidation="false"> in Web.config.
+@__ctrl.EnableEventValidation = false;
 
 #line default
 #line hidden

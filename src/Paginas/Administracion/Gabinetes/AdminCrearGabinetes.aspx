@@ -1,6 +1,4 @@
-<%@ Page Title="OBRORIO - Crear Gabinetes" Language="C#" MasterPageFile="~/Paginas/MasterPage.master" AutoEventWireup="true" EnableEventValidation="false" CodeBehind="AdminCrearGabinetes.aspx.cs" Inherits="Paginas_Administracion_Gabinetes_AdminCrearGabinetes" %>
-<%-- Sin validacion de eventos: bajo Mono un grupo de radios sin marcar (que el navegador no envia)
-     la hace fallar en cada envio de esta pagina. --%>
+<%@ Page Title="OBRORIO - Crear Gabinetes" Language="C#" MasterPageFile="~/Paginas/MasterPage.master" AutoEventWireup="true" CodeBehind="AdminCrearGabinetes.aspx.cs" Inherits="Paginas_Administracion_Gabinetes_AdminCrearGabinetes" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolder1" Runat="Server">
     

@@ -12,20 +12,21 @@ using System.Data.SqlClient;
     public partial class Paginas_Administracion_Gabinetes_AdminGabinetes : System.Web.UI.Page
     {
         /// <summary>
-        /// The grid binds itself through SqlDataSource1; loading only narrows it to the search typed
-        /// in the box (in the checked fields) and shows how many rows it found.
+        /// The grid binds itself through SqlDataSource1; loading only narrows it to the last search
+        /// (Buscar: the typed text in the checked fields) and shows how many rows it found.
         /// </summary>
         protected void Page_Load(object sender, EventArgs e)
         {
-            Grillas.Filtrar(SqlDataSource1, txtBuscarGabinetes.Text, new Dictionary<string, bool> {
-                { "Nombre", ckbxFiltroParamNombre.Checked }, { "IdZona", ckbxFiltroParamZona.Checked },
-                { "Direccion", ckbxFiltroParamDireccion.Checked }, { "Latitud", ckbxFiltroParamLatitud.Checked },
-                { "Longitud", ckbxFiltroParamLongitud.Checked } });
+            Grillas.Filtrar(SqlDataSource1, ViewState);
             Grillas.ContarEn(SqlDataSource1, ResumenConsulta);
         }
 
         protected void btnBuscarGabinetes_Click(object sender, EventArgs e)
         {
+            Grillas.Buscar(ViewState, txtBuscarGabinetes.Text, new Dictionary<string, bool> {
+                { "Nombre", ckbxFiltroParamNombre.Checked }, { "IdZona", ckbxFiltroParamZona.Checked },
+                { "Direccion", ckbxFiltroParamDireccion.Checked }, { "Latitud", ckbxFiltroParamLatitud.Checked },
+                { "Longitud", ckbxFiltroParamLongitud.Checked } });
             gridBuscarGabinetes.PageIndex = 0;
             gridBuscarGabinetes.DataBind();
         }
