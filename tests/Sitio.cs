@@ -154,7 +154,7 @@ namespace Gabinetes.Tests
     {
         readonly HttpClient cliente = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }) { Timeout = TimeSpan.FromSeconds(60) };
 
-        public Pagina Get(string url) => Leer(url, cliente.GetAsync(url).Result);
+        public Pagina Get(string url) => Leer(cliente.GetAsync(url).Result);
 
         /// <summary>Envia el formulario de la pagina con sus campos ocultos, los campos dados y el boton.</summary>
         public Pagina Post(Pagina pagina, string boton, Dictionary<string, string> campos = null, string url = null)
@@ -181,9 +181,9 @@ namespace Gabinetes.Tests
         }
 
         public Pagina Enviar(string url, IEnumerable<KeyValuePair<string, string>> datos) =>
-            Leer(url, cliente.PostAsync(url, new FormUrlEncodedContent(datos)).Result);
+            Leer(cliente.PostAsync(url, new FormUrlEncodedContent(datos)).Result);
 
-        static Pagina Leer(string url, HttpResponseMessage r) => new Pagina
+        static Pagina Leer(HttpResponseMessage r) => new Pagina
         {
             Url = r.RequestMessage.RequestUri.ToString(),
             Html = r.Content.ReadAsStringAsync().Result,
