@@ -115,10 +115,8 @@ public class Paginas_Administracion_Gabinetes_EditarGruposGab : global::System.W
     }
     
     protected void btnBuscarGrupos_Click(object sender, global::System.EventArgs e) {
-        Grillas.Buscar(this.ViewState, this.txtBuscarGrupos.Text, new global::System.Collections.Generic.Dictionary<string, bool> {
+        Grillas.Buscar(this.ViewState, this.gridEditarGruposGab, this.txtBuscarGrupos.Text, new global::System.Collections.Generic.Dictionary<string, bool> {
             { "IdGrupo", this.ckbxFiltroGrupo.Checked }, { "IdGabinete", this.ckbxFiltroGabinete.Checked } });
-        this.gridEditarGruposGab.PageIndex = 0;
-        this.gridEditarGruposGab.DataBind();
     }
     
     /// <summary>

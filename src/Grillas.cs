@@ -27,13 +27,16 @@ public static class Grillas
 
     /// <summary>
     /// Guarda en el estado de la pagina la busqueda pedida: el texto y los campos marcados, o todos
-    /// si no hay ninguno marcado. Queda en pie al paginar o editar hasta la proxima busqueda.
+    /// si no hay ninguno marcado. Queda en pie al paginar o editar hasta la proxima busqueda; la
+    /// grilla vuelve a su primera pagina y se llena con lo encontrado.
     /// </summary>
-    public static void Buscar(StateBag estado, string texto, IDictionary<string, bool> campos)
+    public static void Buscar(StateBag estado, GridView grid, string texto, IDictionary<string, bool> campos)
     {
         string[] marcados = campos.Keys.Where(c => campos[c]).ToArray();
         estado["Busqueda"] = texto;
         estado["CamposBusqueda"] = marcados.Length > 0 ? marcados : campos.Keys.ToArray();
+        grid.PageIndex = 0;
+        grid.DataBind();
     }
 
     /// <summary>

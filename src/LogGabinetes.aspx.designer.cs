@@ -133,12 +133,10 @@ public class Paginas_Administracion_Gabinetes_LogGabinetes : global::System.Web.
     }
     
     protected void btnBuscarLog_Click(object sender, global::System.EventArgs e) {
-        Grillas.Buscar(this.ViewState, this.txtBuscarLog.Text, new global::System.Collections.Generic.Dictionary<string, bool> {
+        Grillas.Buscar(this.ViewState, this.gridLogGabinetes, this.txtBuscarLog.Text, new global::System.Collections.Generic.Dictionary<string, bool> {
             { "IdUsuario", this.ckbxFiltroUsuario.Checked }, { "IdGabinete", this.ckbxFiltroGabinete.Checked },
             { "IdPuerta", this.ckbxFiltroPuerta.Checked }, { "IdEstadoOperacion", this.ckbxFiltroEOperacion.Checked },
             { "FechaHora", this.ckbxFiltroFecha.Checked } });
-        this.gridLogGabinetes.PageIndex = 0;
-        this.gridLogGabinetes.DataBind();
     }
     
     /// <summary>

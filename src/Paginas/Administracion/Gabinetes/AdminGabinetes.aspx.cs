@@ -23,12 +23,10 @@ using System.Data.SqlClient;
 
         protected void btnBuscarGabinetes_Click(object sender, EventArgs e)
         {
-            Grillas.Buscar(ViewState, txtBuscarGabinetes.Text, new Dictionary<string, bool> {
+            Grillas.Buscar(ViewState, gridBuscarGabinetes, txtBuscarGabinetes.Text, new Dictionary<string, bool> {
                 { "Nombre", ckbxFiltroParamNombre.Checked }, { "IdZona", ckbxFiltroParamZona.Checked },
                 { "Direccion", ckbxFiltroParamDireccion.Checked }, { "Latitud", ckbxFiltroParamLatitud.Checked },
                 { "Longitud", ckbxFiltroParamLongitud.Checked } });
-            gridBuscarGabinetes.PageIndex = 0;
-            gridBuscarGabinetes.DataBind();
         }
 
         /// <summary>
