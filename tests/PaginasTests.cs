@@ -32,7 +32,7 @@ namespace Gabinetes.Tests
         }
 
         [Fact]
-        public void SalirVuelveALoginYLaSesionYaNoAbrePaginasCancelarLaMuestraIgual()
+        public void SalirVuelveALoginYSinSesionLasPaginasLlevanALoginCancelarLaMuestraIgual()
         {
             var n = sitio.Entrar();
             var pagina = n.Get(Sitio.Gabinetes + "AdminGabinetes.aspx");
@@ -44,8 +44,9 @@ namespace Gabinetes.Tests
             var fuera = n.Post(cancelada, "ctl00$btnLogOut");
             Assert.EndsWith("/Login.aspx", fuera.Url);
             var otraVez = n.Get(Sitio.Gabinetes + "AdminGabinetes.aspx");
-            Assert.NotEqual(HttpStatusCode.OK, otraVez.Estado);
+            Assert.EndsWith("/Login.aspx", otraVez.Url);
             Assert.DoesNotContain("ctl00_lblUsuario", otraVez.Html);
+            Assert.EndsWith("/Login.aspx", new Navegador().Get(Sitio.Gabinetes + "LogGabinetes.aspx").Url);
         }
 
         [Fact]

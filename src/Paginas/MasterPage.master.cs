@@ -17,8 +17,10 @@ namespace welralin22Cproyect.Paginas
         protected void Page_Load(object sender, EventArgs e)
         {
             
-                // Every page using this master needs Session["Username"] set beforehand; if it is
-                // missing, ToString throws.
+                // Every page using this master needs Session["Username"] set beforehand; without it
+                // (not signed in, or after logout) the request goes to the sign-in page.
+                if (Session["Username"] == null)
+                    Response.Redirect("~/Login.aspx");
                 lblUsuario.Text = Session["Username"].ToString();//Obtenemos el Username de la session 
             
         }
