@@ -323,13 +323,13 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl @__BuildControl__control11() {
-            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl3;
-            @__ctrl3 = new global::System.Web.UI.HtmlControls.HtmlGenericControl("span");
-            @__ctrl3.Attributes.Add("class", "alineado2");
-            global::System.Web.UI.IParserAccessor @__parser5 = ((global::System.Web.UI.IParserAccessor)(@__ctrl3));
-            @__parser5.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        <img src=\"../../../App_Themes/Obrorio/Imagenes/icontotal.png\" /> Total registro" +
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("span");
+            @__ctrl.Attributes.Add("class", "alineado2");
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        <img src=\"../../../App_Themes/Obrorio/Imagenes/icontotal.png\" /> Total registro" +
                     "s encontrados: XX"));
-            return @__ctrl3;
+            return @__ctrl;
         }
         
         /// <summary>
@@ -343,11 +343,11 @@ namespace ASP {
             @__ctrl.ID = "ResumenConsulta";
             @__ctrl.Visible = true;
             @__ctrl.Attributes.Add("style", "text-align:left; margin-right:150px; padding-top:5px; ");
-            global::System.Web.UI.IParserAccessor @__parser4 = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser4.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        "));
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        "));
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl2 = this.@__BuildControl__control11();
-            @__parser4.AddParsedSubObject(@__ctrl2);
-            @__parser4.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        "));
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        "));
             return @__ctrl;
         }
         
@@ -378,48 +378,48 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "formLogGabinetes";
             @__ctrl.Attributes.Add("style", "text-align:center;");
-            global::System.Web.UI.IParserAccessor @__parser39 = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser39.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    \r\n    <tr><td>\r\n        "));
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    \r\n    <tr><td>\r\n        "));
             global::System.Web.UI.WebControls.Label @__ctrl2 = this.@__BuildControllblBuscarLog();
-            @__parser39.AddParsedSubObject(@__ctrl2);
-            @__parser39.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        "));
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        "));
             global::System.Web.UI.WebControls.TextBox @__ctrl3 = this.@__BuildControltxtBuscarLog();
-            @__parser39.AddParsedSubObject(@__ctrl3);
-            @__parser39.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        "));
+            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        "));
             global::System.Web.UI.WebControls.Button @__ctrl4 = this.@__BuildControlbtnBuscarLog();
-            @__parser39.AddParsedSubObject(@__ctrl4);
-            @__parser39.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    </td></tr>\r\n    \r\n    <tr><td>\r\n        "));
+            @__parser.AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    </td></tr>\r\n    \r\n    <tr><td>\r\n        "));
             global::System.Web.UI.WebControls.Label @__ctrl5 = this.@__BuildControllblFiltroBusqueda();
-            @__parser39.AddParsedSubObject(@__ctrl5);
-            @__parser39.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        <div class=\"alineadoFiltro\"\r\n        "));
+            @__parser.AddParsedSubObject(@__ctrl5);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        <div class=\"alineadoFiltro\"\r\n        "));
             global::System.Web.UI.WebControls.Label @__ctrl6 = this.@__BuildControllblFiltroSeleccionar();
-            @__parser39.AddParsedSubObject(@__ctrl6);
-            @__parser39.AddParsedSubObject(this.CreateResourceBasedLiteralControl(5823, 264, true));
+            @__parser.AddParsedSubObject(@__ctrl6);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(5823, 264, true));
             global::System.Web.UI.HtmlControls.HtmlInputCheckBox @__ctrl7 = this.@__BuildControlckbxFiltroUsuario();
-            @__parser39.AddParsedSubObject(@__ctrl7);
-            @__parser39.AddParsedSubObject(new global::System.Web.UI.LiteralControl("Usuario\r\n        "));
+            @__parser.AddParsedSubObject(@__ctrl7);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("Usuario\r\n        "));
             global::System.Web.UI.HtmlControls.HtmlInputCheckBox @__ctrl8 = this.@__BuildControlckbxFiltroGabinete();
-            @__parser39.AddParsedSubObject(@__ctrl8);
-            @__parser39.AddParsedSubObject(new global::System.Web.UI.LiteralControl("Gabinete\r\n        "));
+            @__parser.AddParsedSubObject(@__ctrl8);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("Gabinete\r\n        "));
             global::System.Web.UI.HtmlControls.HtmlInputCheckBox @__ctrl9 = this.@__BuildControlckbxFiltroPuerta();
-            @__parser39.AddParsedSubObject(@__ctrl9);
-            @__parser39.AddParsedSubObject(new global::System.Web.UI.LiteralControl("Puerta\r\n        "));
+            @__parser.AddParsedSubObject(@__ctrl9);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("Puerta\r\n        "));
             global::System.Web.UI.HtmlControls.HtmlInputCheckBox @__ctrl10 = this.@__BuildControlckbxFiltroEOperacion();
-            @__parser39.AddParsedSubObject(@__ctrl10);
-            @__parser39.AddParsedSubObject(new global::System.Web.UI.LiteralControl("Estado de Operación\r\n        "));
+            @__parser.AddParsedSubObject(@__ctrl10);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("Estado de Operación\r\n        "));
             global::System.Web.UI.HtmlControls.HtmlInputCheckBox @__ctrl11 = this.@__BuildControlckbxFiltroFecha();
-            @__parser39.AddParsedSubObject(@__ctrl11);
-            @__parser39.AddParsedSubObject(new global::System.Web.UI.LiteralControl("Fecha\r\n    </td></tr>\r\n       \r\n    <tr><td>\r\n    \r\n        <div class=\"grid" +
+            @__parser.AddParsedSubObject(@__ctrl11);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("Fecha\r\n    </td></tr>\r\n       \r\n    <tr><td>\r\n    \r\n        <div class=\"grid" +
                     "Usuario\">\r\n        "));
             global::System.Web.UI.WebControls.GridView @__ctrl12 = this.@__BuildControlgridLogGabinetes();
-            @__parser39.AddParsedSubObject(@__ctrl12);
-            @__parser39.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        \r\n        "));
+            @__parser.AddParsedSubObject(@__ctrl12);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        \r\n        "));
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl13 = this.@__BuildControlResumenConsulta();
-            @__parser39.AddParsedSubObject(@__ctrl13);
-            @__parser39.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        \r\n        \r\n        "));
+            @__parser.AddParsedSubObject(@__ctrl13);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        \r\n        \r\n        "));
             global::System.Web.UI.WebControls.SqlDataSource @__ctrl14 = this.@__BuildControlSqlDataSource1();
-            @__parser39.AddParsedSubObject(@__ctrl14);
-            @__parser39.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    </div>\r\n    </td></tr>\r\n    \r\n    "));
+            @__parser.AddParsedSubObject(@__ctrl14);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    </div>\r\n    </td></tr>\r\n    \r\n    "));
             return @__ctrl;
         }
         
@@ -428,11 +428,11 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlContent1(System.Web.UI.Control @__ctrl) {
-            global::System.Web.UI.IParserAccessor @__parser46 = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser46.AddParsedSubObject(this.CreateResourceBasedLiteralControl(6087, 418, true));
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(6087, 418, true));
             global::System.Web.UI.HtmlControls.HtmlForm @__ctrl2 = this.@__BuildControlformLogGabinetes();
-            @__parser46.AddParsedSubObject(@__ctrl2);
-            @__parser46.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    </table>\r\n    </div>\r\n\r\n"));
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    </table>\r\n    </div>\r\n\r\n"));
         }
         
         /// <summary>
